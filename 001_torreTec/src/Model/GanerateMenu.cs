@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using Xamarin.Forms;
+
+namespace torreTec.Model
+{
+    /// <summary>
+    /// Builds a two-column grid of image and label tiles.
+    /// </summary>
+    class GanerateMenu
+    {
+        Image[] image;
+        Label[] label;
+        public GanerateMenu()
+        {
+            // Fixed capacity of ten: an eleventh item throws IndexOutOfRangeException.
+            image = new Image[10];
+            label = new Label[10];
+        }
+        public Grid Menu_create(List<MenuItem> MainMenu)
+        {
+            TapGestureRecognizer[] Trecognizer = new TapGestureRecognizer[10];
+            StackLayout[] st = new StackLayout[10];
+            Grid g = new Grid()
+            {
+                RowSpacing = 1,
+                ColumnSpacing = 1
+            };
+            // Four star rows are preset. Items past the eighth go into rows the grid adds with
+            // automatic sizing.
+            for (int i = 0; i <= 3; i++)
+            {
+                g.RowDefinitions.Add(new RowDefinition
+                {
+                    Height = new GridLength(1, GridUnitType.Star)
+                });
+            }
+            g.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+            g.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+            int r = 0;
+
+            int c = 0;
+            int tt = 0;
+            foreach (MenuItem menuItem in MainMenu)
+            {
+                image[tt] = new Image();
+                label[tt] = new Label();
+                Trecognizer[tt] = new TapGestureRecognizer();
+                // The tap handler is empty, so tapping a tile currently does nothing.
+                Trecognizer[tt].Tapped += (s, e) =>
+                {
+                };
+                image[tt].GestureRecognizers.Add(Trecognizer[tt]);
+                st[tt] = new StackLayout();
+                st[tt].Children.Add(image[tt]);
+                st[tt].Children.Add(label[tt]);
+
+                g.Children.Add(st[tt], c, r);
+                // Fills left then right before moving down. For example, item 3 (index 2) lands at
+                // column 0, row 1.
+                if (c == 0)
+                {
+                    c = 1;
+                }
+                else
+                {
+                    c = 0;
+                    r++;
+                }
+                tt++;
+            }
+            return g;
+        }
+    }
+}

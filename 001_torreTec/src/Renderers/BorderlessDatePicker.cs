@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace torreTec.Renderers
+{
+    public class BorderlessDatePicker : DatePicker
+    {
+        public BorderlessDatePicker()
+        {
+
+        }
+    }
+
+}

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace torreTec.Renderers
+{
+    public class BorderlessEntry : Entry
+    {
+        public BorderlessEntry()
+        {
+        }
+    }
+}
