@@ -1,0 +1,7 @@
+// Stand-in for Mono.Android's android.content.Context.
+namespace Android.Content
+{
+    public abstract class Context : Java.Lang.Object
+    {
+    }
+}
