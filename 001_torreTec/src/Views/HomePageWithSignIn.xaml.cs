@@ -1,13 +1,10 @@
-using torreTec.Class;
 using torreTec.Config;
 using torreTec.Helpers;
 using torreTec.Model;
 using torreTec.RestClinet;
-using torreTec.View;
 using torreTec.ViewModel;
 using torreTec.Views.ExtraMenu;
 using torreTec.Views.Login;
-using torreTec.Views.SignUp;
 using Plugin.Fingerprint;
 using Plugin.Fingerprint.Abstractions;
 using Plugin.Permissions;

@@ -43,14 +43,14 @@ namespace torreTec.Views
             // example, a 400-wide screen gives 40.
             var ImageFZise = App.ScreenWidth / 10;
             LangStack.Padding = new Thickness(ImageFZise, ImageFZise, ImageFZise, 0);
-            imgFb.Source = ImageSource.FromResource("torreTec.Images.facebook.png", null);
-            imgGmail.Source = ImageSource.FromResource("torreTec.Images.googleplus.png", null);
-            imgLinkdin.Source = ImageSource.FromResource("torreTec.Images.linkedin.png", null);
-            imgTwiter.Source = ImageSource.FromResource("torreTec.Images.twitter.png", null);
-            Bg.Source = ImageSource.FromResource("torreTec.Images.homeBackground.png", null);
-            Lang_Switch.Source = ImageSource.FromResource("torreTec.Images.LangEn.png", null);
-            imgYoutube.Source = ImageSource.FromResource("torreTec.Images.youtube.png", null);
-            imgWebSite.Source = ImageSource.FromResource("torreTec.Images.Website.png.png", null);
+            imgFb.Source = ImageSource.FromResource("torreTec.Images.facebook.png");
+            imgGmail.Source = ImageSource.FromResource("torreTec.Images.googleplus.png");
+            imgLinkdin.Source = ImageSource.FromResource("torreTec.Images.linkedin.png");
+            imgTwiter.Source = ImageSource.FromResource("torreTec.Images.twitter.png");
+            Bg.Source = ImageSource.FromResource("torreTec.Images.homeBackground.png");
+            Lang_Switch.Source = ImageSource.FromResource("torreTec.Images.LangEn.png");
+            imgYoutube.Source = ImageSource.FromResource("torreTec.Images.youtube.png");
+            imgWebSite.Source = ImageSource.FromResource("torreTec.Images.Website.png");
             imgWebSite.WidthRequest = ImageFZise;
             imgWebSite.HeightRequest = ImageFZise;
             imgYoutube.WidthRequest = ImageFZise;
@@ -143,7 +143,7 @@ namespace torreTec.Views
             ButtonLogin.GestureRecognizers.Add(tapGestureRecognizer0);
             // Three quarters of the screen width, for example 300 on a 400-wide screen.
             ButtonLogin.WidthRequest = App.ScreenWidth /4 *3 ;
-            ButtonLogin.Source= ImageSource.FromResource("torreTec.Images.Homelogin.png", null);
+            ButtonLogin.Source= ImageSource.FromResource("torreTec.Images.Homelogin.png");
             LoginStack.Children.Add(ButtonLogin);
         }
 
@@ -465,7 +465,7 @@ namespace torreTec.Views
                 if (LangID == 2)
                 {
                     LangID = 1;
-                    Lang_Switch.Source = ImageSource.FromResource("torreTec.Images.LangAR.png", null);
+                    Lang_Switch.Source = ImageSource.FromResource("torreTec.Images.LangAR.png");
                     if (MenuTypeId == 1)
                     {
                         listView.ItemTemplate = new DataTemplate(typeof(HomeCustomCell));
@@ -478,7 +478,7 @@ namespace torreTec.Views
                 else
                 {
                     LangID = 2;
-                    Lang_Switch.Source = ImageSource.FromResource("torreTec.Images.LangEn.png", null);
+                    Lang_Switch.Source = ImageSource.FromResource("torreTec.Images.LangEn.png");
                     if (MenuTypeId == 1)
                     {
                         listView.ItemTemplate = new DataTemplate(typeof(HomeCustomCellAr));

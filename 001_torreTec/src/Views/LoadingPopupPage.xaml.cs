@@ -8,7 +8,6 @@ using torreTec.ViewModel;
 using torreTec.RestClinet;
 
 using System.Net.Http;
-using torreTec.Helper;
 using FFImageLoading.Forms;
 
 namespace torreTec.Views

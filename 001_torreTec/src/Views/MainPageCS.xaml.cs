@@ -7,7 +7,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using torreTec.ViewModel;
 using torreTec.Model;
-using torreTec.Helper;
 using torreTec.Views.Services;
 using FFImageLoading.Forms;
 using torreTec.Config;

@@ -217,13 +217,13 @@ namespace torreTec.Views.Login
                 {
 
 
-                    HomeWithSignButtonPage homePage = new HomeWithSignButtonPage(2);
+                    HomeWithSignButtonPage homePage = new HomeWithSignButtonPage(2, false);
                     NavigationPage.SetHasNavigationBar(homePage, false);
                     App.Current.MainPage = new NavigationPage(homePage);
                 }
                 else if (HomeMenu.Equals("1"))
                 {
-                    HomePage homePage = new HomePage(2);
+                    HomePage homePage = new HomePage(2, false);
                     NavigationPage.SetHasNavigationBar(homePage, false);
                     App.Current.MainPage = new NavigationPage(homePage);
                 }

@@ -94,7 +94,7 @@ namespace torreTec.Views.Login
                 bool responce = await DisplayAlert(new txtClass(AccountInfo[4]).titleMessage, new txtClass(AccountInfo[4]).bodyMessage, new txtClass(AccountInfo[4]).YesLabel, new txtClass(AccountInfo[4]).NoLabel);
                 if (responce)
                 {
-                    var ValidResponse = new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
+                    new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
                 }
             });
         }
@@ -119,7 +119,7 @@ namespace torreTec.Views.Login
                     bool responce = await DisplayAlert(new txtClass(AccountInfo[4]).sessionTitle, new txtClass(AccountInfo[4]).sessionbody, new txtClass(AccountInfo[4]).okBtn, new txtClass(AccountInfo[4]).NoLabel);
                     if (responce)
                     {
-                        var ValidResponse = new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
+                        new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
                     }
                 });
             }

@@ -16,7 +16,6 @@ using Xamarin.Forms.Xaml;
 using FFImageLoading.Forms;
 using FFImageLoading.Svg.Forms;
 using FFImageLoading;
-using torreTec.Views.Payment;
 
 namespace torreTec.Views.Services
 {

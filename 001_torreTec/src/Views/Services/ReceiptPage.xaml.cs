@@ -158,7 +158,7 @@ namespace torreTec.Views.Services
                     {
                         CurrectIamge.IsVisible = true;
                         string ImageTxt = String.IsNullOrEmpty(new ConfigClass().GetKey("CorrectReceiptImageName")) ? "CorrectReceipt.png" : new ConfigClass().GetKey("CorrectReceiptImageName");
-                        CurrectIamge.Source = ImageSource.FromResource("torreTec.Images." + ImageTxt, null);
+                        CurrectIamge.Source = ImageSource.FromResource("torreTec.Images." + ImageTxt);
                         // Missing size keys default to 100; a key that is present but not numeric
                         // makes int.Parse throw, which the outer catch swallows, so flags 14 and
                         // 16 are then never read.

@@ -52,13 +52,13 @@ namespace torreTec.Views.Services
 
 
                         ConvertResponse c = new ConvertResponse();
-                        var ss = c.getLogout(Convert.ToInt32(AcountInfo[4]));
+                        c.getLogout(Convert.ToInt32(AcountInfo[4]));
                     }
                     else
                     {
 
                         ConvertResponse c = new ConvertResponse();
-                        var ss = c.getLogout(Convert.ToInt32(AcountInfo[4]));
+                        c.getLogout(Convert.ToInt32(AcountInfo[4]));
                     }
                 });
 
@@ -106,7 +106,7 @@ namespace torreTec.Views.Services
 
 
                         ConvertResponse c = new ConvertResponse();
-                        var ss = c.getLogout(Convert.ToInt32(AcountInfo[4]));
+                        c.getLogout(Convert.ToInt32(AcountInfo[4]));
                     }
                 });
 
@@ -323,7 +323,7 @@ namespace torreTec.Views.Services
 
 
                     ConvertResponse c = new ConvertResponse();
-                    var ss = c.getLogout(Convert.ToInt32(AcountInfo[4]));
+                    c.getLogout(Convert.ToInt32(AcountInfo[4]));
                 }
             });
 
