@@ -76,7 +76,6 @@ namespace Xamarin.CommunityToolkit.Helpers
             set
             {
                 currentCulture = value;
-                CultureInfo.CurrentUICulture = value;
                 PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(null));
             }
         }
