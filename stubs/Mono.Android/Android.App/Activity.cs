@@ -1,9 +1,11 @@
 // Stand-in for Mono.Android's android.app.Activity and the [Activity] attribute.
 using System;
 using Android.OS;
+using Android.Runtime;
 
 namespace Android.App
 {
+    [Register("android/app/Activity", DoNotGenerateAcw = true)]
     public class Activity : Content.Context
     {
         protected virtual void OnCreate(Bundle savedInstanceState)

@@ -66,7 +66,7 @@ namespace Com.Galraren.Apiservice.Aidl.Emv
 			// The runtime type is passed so a managed subclass gets an instance of its own Java
 			// class, not of IEMVEventHandler$Default.
 			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -55,7 +55,7 @@ namespace Com.Galraren.Apiservice.Aidl.Emv
 			// instantiated. The handle is set before FinishCreateInstance runs the Java
 			// constructor, so callbacks made during that constructor can find this peer.
 			SetHandle (
-					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef
 			);
 

@@ -52,7 +52,7 @@ namespace Com.Galraren.Apiservice.Aidl.Emv
 			// The handle is set before the Java constructor runs, so callbacks made during
 			// construction can reach this instance.
 			SetHandle (
-					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef
 			);
 

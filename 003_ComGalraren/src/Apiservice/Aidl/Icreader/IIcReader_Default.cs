@@ -54,7 +54,7 @@ namespace Com.Galraren.Apiservice.Aidl.Icreader {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galraren.apiservice.aidl.icreader']/interface[@name='IIcReader']/class[@name='Default']/constructor[@name='IIcReader.Default' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public IcReaderDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IcReaderDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the Java object already exists and this peer is being
 			// attached to it, so no second Java instance may be created.

@@ -74,7 +74,7 @@ namespace Com.Galraren.Apiservice.Aidl.Printer
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
-		public static global::Com.Galraren.Apiservice.Aidl.Printer.IPrinter? DefaultImpl {
+		public static unsafe global::Com.Galraren.Apiservice.Aidl.Printer.IPrinter? DefaultImpl {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galraren.apiservice.aidl.printer']/class[@name='IPrinter.Stub']/method[@name='getDefaultImpl' and count(parameter)=0]"
 			[Register ("getDefaultImpl", "()Lcom/galraren/apiservice/aidl/printer/IPrinter;", "")]
 			get {

@@ -224,7 +224,7 @@ namespace Com.Galraren.Apiservice.Aidl.Psamreader
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.galraren.apiservice.aidl.psamreader']/class[@name='IPsamReader.Default']/constructor[@name='IPsamReader.Default' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public PsamReaderDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe PsamReaderDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Handle is already set when this peer is being bound to an existing Java object.
             // Creating another Java instance here would leave that one unbound.

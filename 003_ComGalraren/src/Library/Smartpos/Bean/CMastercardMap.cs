@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galraren.Library.Smartpos.Bean {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galraren.library.smartpos.bean']/class[@name='CMastercardMap']"

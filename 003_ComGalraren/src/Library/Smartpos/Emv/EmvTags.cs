@@ -1130,7 +1130,7 @@ namespace Com.Galraren.Library.Smartpos.Emv {
 
 		// Metadata.xml XPath constructor reference: path="/package[@name='com.galraren.library.smartpos.emv']/class[@name='EmvTags']/constructor[@name='EmvTags' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EmvTags () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EmvTags () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The base call above starts the object with no Java peer. A non-zero handle at this
 			// point means the peer was already attached before this body ran, for example when the

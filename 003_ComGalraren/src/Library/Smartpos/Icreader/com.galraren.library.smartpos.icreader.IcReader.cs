@@ -20,7 +20,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -56,7 +55,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_cancel;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Cancel (IntPtr jnienv, IntPtr native__this)
 		{
 			// The Java caller owns native__this, so DoNotTransfer leaves its reference alone. The
@@ -86,7 +84,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_checkICReader;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_CheckICReader (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IcReader __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IcReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -116,7 +113,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_close;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Close (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IcReader __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IcReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -144,7 +140,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_getCardStatus_Lcom_galraren_library_smartpos_datautils_IntTypeValue_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetCardStatus_Lcom_galraren_library_smartpos_datautils_IntTypeValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_status)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IcReader __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IcReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -203,7 +198,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_openCard_ILcom_galraren_library_smartpos_icreader_OnIcReaderCallback_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OpenCard_ILcom_galraren_library_smartpos_icreader_OnIcReaderCallback_ (IntPtr jnienv, IntPtr native__this, int waitSeconds, IntPtr native_onICReaderCallback)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IcReader __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IcReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -241,7 +235,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_reset_Lcom_galraren_library_smartpos_datautils_BytesTypeValue_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Reset_Lcom_galraren_library_smartpos_datautils_BytesTypeValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_atrBytesValue)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IcReader __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IcReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -278,7 +271,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_sendApduCustomer_arrayBIarrayBarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_SendApduCustomer_arrayBIarrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_sendData, int dataLen, IntPtr native_response, IntPtr native_responselen)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IcReader __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IcReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -365,7 +357,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -435,7 +426,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_onCardATR_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnCardATR_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			// This handles a Java call on a managed implementation. The array is written back
@@ -477,7 +467,6 @@ namespace Com.Galraren.Library.Smartpos.Icreader {
 			return cb_onError_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Galraren.Library.Smartpos.Icreader.IOnIcReaderCallback __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Icreader.IOnIcReaderCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -20,7 +20,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -77,7 +76,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 			return cb_getmBits;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetmBits (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the JNI reference belongs to the calling frame, so
@@ -109,7 +107,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 			return cb_getmModulus;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetmModulus (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -143,7 +140,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 			return cb_getmPubExp;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetmPubExp (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -171,7 +167,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 			return cb_setmBits_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetmBits_I (IntPtr jnienv, IntPtr native__this, int mBits)
 		{
 			global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -202,7 +197,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 			return cb_setmModulus_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetmModulus_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_mModulus)
 		{
 			global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -249,7 +243,6 @@ namespace Com.Galraren.Library.Smartpos.Keymanager {
 			return cb_setmPubExp_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetmPubExp_I (IntPtr jnienv, IntPtr native__this, int mPubExp)
 		{
 			global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Library.Smartpos.Keymanager.RsaKeyPairType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
