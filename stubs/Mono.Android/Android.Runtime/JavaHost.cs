@@ -134,7 +134,7 @@ namespace Android.Runtime
             }
         }
 
-        internal static(string Class, string Name, string Signature) Method(IntPtr methodId)
+        internal static (string Class, string Name, string Signature) Method(IntPtr methodId)
         {
             lock (gate) return methods[(int) methodId - 1];
         }
