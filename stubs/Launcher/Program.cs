@@ -22,7 +22,17 @@ namespace Launcher
                 string path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
                 return File.Exists(path) ? context.LoadFromAssemblyPath(path) : null;
             };
-            Type main = Assembly.Load(Head).GetTypes().FirstOrDefault(t =>
+            Assembly head;
+            try
+            {
+                head = Assembly.Load(Head);
+            }
+            catch (FileNotFoundException)
+            {
+                Console.Error.WriteLine("The head assembly " + Head + " is not beside the launcher (" + AppContext.BaseDirectory + ")");
+                return 1;
+            }
+            Type main = head.GetTypes().FirstOrDefault(t =>
                 typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             if (main == null)
             {

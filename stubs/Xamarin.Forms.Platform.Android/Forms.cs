@@ -70,6 +70,32 @@ namespace Xamarin.Forms
             }
         }
 
+        // The app's private files (Xamarin.Forms keeps its downloaded images there): a folder in the temp folder.
+        sealed class AppStore : IIsolatedStorageFile
+        {
+            static readonly string root = Path.Combine(Path.GetTempPath(), "forms-app-store");
+
+            static string Full(string path) => Path.Combine(root, path);
+
+            public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) =>
+                Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) =>
+                OpenFileAsync(path, mode, access, FileShare.Read);
+
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
+                return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+            }
+        }
+
         // Animations end at once: the screen has no frames to draw.
         sealed class NoFrames : Ticker
         {
@@ -142,8 +168,7 @@ namespace Xamarin.Forms
             public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) =>
                 client.GetStreamAsync(uri);
 
-            public IIsolatedStorageFile GetUserStoreForApplication() =>
-                throw new NotSupportedException("no isolated storage on the stand-in");
+            public IIsolatedStorageFile GetUserStoreForApplication() => new AppStore();
 
             // The phone would open the browser; the screen reports the address.
             public void OpenUriAction(Uri uri) => Screen.Note("open: " + uri);

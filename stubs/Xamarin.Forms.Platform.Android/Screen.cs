@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
@@ -68,32 +69,33 @@ namespace Xamarin.Forms.Platform.Android
             };
             ui.Enqueue(start);
             bool echo = Console.IsInputRedirected;
-            while (true)
+            try
             {
-                do
-                    ui.WaitIdle(() => { lock (gate) return dialogs.Count > 0; });
-                while (ui.Invoke(LoadWebViews));
-                Console.WriteLine(ui.Invoke(() => Render(true)));
-                string command = Console.ReadLine();
-                if (command == null)
-                    return 0;
-                command = command.Trim();
-                if (echo)
-                    Console.WriteLine("> " + command);
-                if (command == "quit")
-                    return 0;
-                string reply;
-                try
+                while (true)
                 {
-                    reply = ui.Invoke(() => Execute(command));
+                    do
+                        ui.WaitIdle(() => { lock (gate) return dialogs.Count > 0; });
+                    while (ui.Invoke(LoadWebViews));
+                    Console.WriteLine(ui.Invoke(() => Render(true)));
+                    if (!echo)
+                        Console.Write("> ");
+                    string command = Console.ReadLine();
+                    if (command == null)
+                        return 0;
+                    command = command.Trim();
+                    if (echo)
+                        Console.WriteLine("> " + command);
+                    if (command == "quit")
+                        return 0;
+                    string reply = ui.Invoke(() => Execute(command));
+                    if (reply != null)
+                        Console.WriteLine("! " + reply);
                 }
-                catch (Exception e)
-                {
-                    UiThread.Crashed(e);
-                    return 1;
-                }
-                if (reply != null)
-                    Console.WriteLine("! " + reply);
+            }
+            catch (Exception e)
+            {
+                UiThread.Crashed(e);
+                return 1;
             }
         }
 
@@ -230,23 +232,24 @@ namespace Xamarin.Forms.Platform.Android
             foreach (Page page in before.Where(p => !now.Contains(p)).Reverse())
                 page.SendDisappearing();
             foreach (Page page in now.Where(p => !before.Contains(p)))
-            {
-                page.IsPlatformEnabled = true;
                 page.SendAppearing();
-            }
         }
 
+        // The pages in view; every tab of a tabbed page is laid out (and so has its platform) too, as Android keeps them all.
         static void Shown(Page page, List<Page> into)
         {
             if (page == null)
                 return;
             into.Add(page);
+            page.IsPlatformEnabled = true;
             switch (page)
             {
                 case NavigationPage navigation:
                     Shown(navigation.CurrentPage, into);
                     break;
                 case TabbedPage tabs:
+                    foreach (Page tab in tabs.Children.Where(t => t != tabs.CurrentPage))
+                        Shown(tab, new List<Page>());
                     Shown(tabs.CurrentPage, into);
                     break;
                 case FlyoutPage flyout:
@@ -333,8 +336,10 @@ namespace Xamarin.Forms.Platform.Android
         static void Add(string kind, string text, Action tap = null, Func<string, string> type = null) =>
             lines.Add(new Line { Text = kind + ": " + Clean(text), Tap = tap, Type = type });
 
+        // One line; icon-font glyphs (private use characters) say nothing as text and are left out.
         static string Clean(string text) =>
-            string.Join(" / ", (text ?? "").Split('\r', '\n').Select(s => s.Trim()).Where(s => s.Length > 0));
+            string.Join(" / ", new string((text ?? "").Where(c => c < '\uE000' || c > '\uF8FF').ToArray())
+                .Split('\r', '\n').Select(s => s.Trim()).Where(s => s.Length > 0));
 
         static string Join(params string[] parts) => string.Join(": ", parts.Where(p => !string.IsNullOrEmpty(p)));
 
@@ -361,14 +366,15 @@ namespace Xamarin.Forms.Platform.Android
             if (taps.Count > 0)
             {
                 var view = (View)element;
-                Add("tap", Summary(element), () => taps.ForEach(t => t.SendTapped(view)));
+                string summary = Summary(element);
+                Add("tap", summary.Length > 0 ? summary : "(" + Handler(element, taps) + ")", () => taps.ForEach(t => t.SendTapped(view)));
                 if (!Input(element) && !InteractiveInside(element))
                     return;
             }
             switch (element)
             {
                 case Label label:
-                    if (taps.Count == 0)
+                    if (taps.Count == 0 && Clean(Text(label)).Length > 0)
                         Add("label", Text(label));
                     return;
                 case Image image:
@@ -413,7 +419,7 @@ namespace Xamarin.Forms.Platform.Android
                 case WebView web:
                     string url = Address(web);
                     Add("web", url);
-                    if (!loaded.TryGetValue(web, out string was) || was != url)
+                    if (web.Source != null && (!loaded.TryGetValue(web, out string was) || was != url))
                         unloaded.Add(web);
                     return;
                 case ListView list:
@@ -427,7 +433,7 @@ namespace Xamarin.Forms.Platform.Android
                 case Shapes.Shape _:
                     return;
             }
-            if (element.GetType().GetProperty("Source")?.GetValue(element) is ImageSource source)
+            if (ImageOf(element) is ImageSource source)
             {
                 if (taps.Count == 0)
                     Add("image", Name(source));
@@ -435,6 +441,21 @@ namespace Xamarin.Forms.Platform.Android
             }
             foreach (Element child in Children(element).ToList())
                 Walk(child);
+        }
+
+        // Other image views (cached images and the like) carry an ImageSource named Source.
+        static ImageSource ImageOf(Element element) => element.GetType().GetProperties()
+            .FirstOrDefault(p => p.Name == "Source" && typeof(ImageSource).IsAssignableFrom(p.PropertyType))?.GetValue(element) as ImageSource;
+
+        // A tap area without text is named by its x:Name, or else by the method its Tapped event calls.
+        static string Handler(Element element, List<TapGestureRecognizer> taps)
+        {
+            if (!string.IsNullOrEmpty(element.StyleId))
+                return element.StyleId;
+            var field = typeof(TapGestureRecognizer).GetField("Tapped", BindingFlags.Instance | BindingFlags.NonPublic);
+            string method = taps.Select(t => field?.GetValue(t) as Delegate).Where(d => d != null)
+                .SelectMany(d => d.GetInvocationList()).Select(d => d.Method.Name).FirstOrDefault(n => !n.Contains("<"));
+            return method ?? element.GetType().Name;
         }
 
         static int Choice(IList<string> items, string answer)
@@ -494,7 +515,7 @@ namespace Xamarin.Forms.Platform.Android
                 case TextCell cell: return Join(cell.Text, cell.Detail);
                 case ViewCell cell: return Summary(cell.View);
             }
-            if (element.GetType().GetProperty("Source")?.GetValue(element) is ImageSource source)
+            if (ImageOf(element) is ImageSource source)
                 return "[" + Name(source) + "]";
             return string.Join(" | ", Children(element).Select(Summary).Where(s => s.Length > 0));
         }
