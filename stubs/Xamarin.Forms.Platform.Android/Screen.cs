@@ -119,9 +119,9 @@ namespace Xamarin.Forms.Platform.Android
                 string buttons = args.Accept == null ? "yes/no = " + args.Cancel : "yes = " + args.Accept + ", no = " + args.Cancel;
                 Open(new[] { "-- alert: " + Join(args.Title, args.Message) + " (" + buttons + ")" }, a =>
                 {
-                    if (a != "yes" && a != "no" && a != "back" && a != "ok")
+                    if (a != "yes" && a != "no" && a != "back")
                         return false;
-                    args.SetResult(args.Accept != null && (a == "yes" || a == "ok"));
+                    args.SetResult(args.Accept != null && a == "yes");
                     return true;
                 });
             });
@@ -485,10 +485,25 @@ namespace Xamarin.Forms.Platform.Android
             {
                 case FileImageSource file: return file.File;
                 case UriImageSource uri: return uri.Uri?.ToString();
-                case FontImageSource font: return "font " + font.Glyph;
+                case StreamImageSource stream: return Resource(stream.Stream) ?? "(stream)";
                 case null: return "(none)";
                 default: return "(" + source.GetType().Name + ")";
             }
+        }
+
+        // An image from the app's resources is named by the resource name its stream function holds.
+        static string Resource(Delegate stream, int depth = 0)
+        {
+            if (stream?.Target == null || depth > 2)
+                return null;
+            foreach (FieldInfo field in stream.Target.GetType().GetFields())
+            {
+                object value = field.GetValue(stream.Target);
+                string found = value as string ?? Resource(value as Delegate, depth + 1);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         static string Address(WebView web)
@@ -560,15 +575,15 @@ namespace Xamarin.Forms.Platform.Android
             var views = itemViews.GetOrCreateValue(items);
             var current = new Dictionary<object, View>();
             int position = items is CarouselView carousel ? carousel.Position : -1;
-            int index = 0;
+            int index = -1;
             foreach (object item in items.ItemsSource ?? new object[0])
             {
+                int at = ++index;
                 if (item == null || current.ContainsKey(item))
                     continue;
                 if (!views.TryGetValue(item, out View view))
                     view = Create(items, item);
                 current[item] = view;
-                int at = index++;
                 List<TapGestureRecognizer> taps = Taps(view);
                 Add(at == position ? "item*" : "item", Summary(view), () =>
                 {

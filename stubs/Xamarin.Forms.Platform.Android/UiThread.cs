@@ -10,7 +10,7 @@ namespace Xamarin.Forms.Platform.Android
     sealed class UiThread : SynchronizationContext
     {
         static readonly object gate = new object();
-        static UiThread current;
+        static UiThread instance;
 
         readonly Queue<(Action work, bool timer)> queue = new Queue<(Action, bool)>();
         readonly Stopwatch clock = Stopwatch.StartNew();
@@ -30,12 +30,12 @@ namespace Xamarin.Forms.Platform.Android
             {
                 lock (gate)
                 {
-                    if (current == null)
+                    if (instance == null)
                     {
-                        current = new UiThread();
-                        current.Start();
+                        instance = new UiThread();
+                        instance.Start();
                     }
-                    return current;
+                    return instance;
                 }
             }
         }
@@ -74,6 +74,7 @@ namespace Xamarin.Forms.Platform.Android
                 try
                 {
                     item.work();
+                    Screen.AfterWork();
                 }
                 catch (Exception e)
                 {
@@ -84,7 +85,6 @@ namespace Xamarin.Forms.Platform.Android
                     Touch();
                     Interlocked.Decrement(ref pending);
                 }
-                Screen.AfterWork();
             }
         }
 
