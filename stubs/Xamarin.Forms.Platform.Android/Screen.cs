@@ -198,7 +198,9 @@ namespace Xamarin.Forms.Platform.Android
             PopupPage popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
             if (popup != null)
             {
-                if (!popup.SendBackButtonPressed())
+                // A popup closes unless its own page keeps the press (Page's default would pop a modal page instead).
+                MethodInfo own = popup.GetType().GetMethod("OnBackButtonPressed", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+                if (own.DeclaringType == typeof(Page) || !popup.SendBackButtonPressed())
                     PopupNavigation.Instance.RemovePageAsync(popup);
                 return null;
             }
