@@ -1,5 +1,6 @@
 // Stand-in for the Android OS starting the app: finds the head's MainLauncher activity, creates it, calls its OnCreate
-// on the UI thread, and hands the phone's screen to the person at the terminal.
+// on the UI thread, and hands the phone's screen (and its fingerprint sensor) to the person at the terminal. The
+// backend the app reaches over HTTP (stubs/ErpServer) runs beside it on this machine.
 using System;
 using System.IO;
 using System.Linq;
@@ -39,6 +40,9 @@ namespace Launcher
                 Console.Error.WriteLine(Head + " has no activity with [Activity(MainLauncher = true)]");
                 return 1;
             }
+            var server = new ErpServer.Server();
+            server.Start();
+            Plugin.Fingerprint.CrossFingerprint.AskPerson = Screen.AskYesNo;
             MethodInfo onCreate = typeof(Activity).GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic);
             return Screen.Run(() =>
             {

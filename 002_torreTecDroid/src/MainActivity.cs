@@ -1,0 +1,17 @@
+using Android.App;
+using Android.OS;
+
+namespace torreTec.Droid
+{
+    [Activity(Label = "torreTec", Theme = "@style/MainTheme", MainLauncher = true)]
+    public class MainActivity : global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
+            LoadApplication(new App());
+        }
+    }
+}
