@@ -27,17 +27,10 @@ using Xunit;
 
 namespace torreTec.Tests
 {
-    /// <summary>Tests that read or reset the Java host's journal and answers run alone.</summary>
-    [CollectionDefinition("Java host", DisableParallelization = true)]
-    public class JavaHostCollection
-    {
-    }
-
     /// <summary>
     /// One call per group of the device SDK binding (003): what reaches the host (its journal line: Java class,
     /// method, signature, arguments) and what the host's answer comes back as.
     /// </summary>
-    [Collection("Java host")]
     public class BindingTests
     {
         class TestActivity : Activity

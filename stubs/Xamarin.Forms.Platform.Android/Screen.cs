@@ -35,6 +35,7 @@ namespace Xamarin.Forms.Platform.Android
             new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
         static readonly ConditionalWeakTable<WebView, string> loaded = new ConditionalWeakTable<WebView, string>();
         static Application application;
+        static Exception crash;
         static Modals modals;
         static List<Page> shown = new List<Page>();
         static List<Line> lines = new List<Line>();
@@ -73,10 +74,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 while (true)
                 {
-                    do
-                        ui.WaitIdle(() => { lock (gate) return dialogs.Count > 0; });
-                    while (ui.Invoke(LoadWebViews));
-                    Console.WriteLine(ui.Invoke(() => Render(true)));
+                    Console.WriteLine(Settle(ui));
                     if (!echo)
                         Console.Write("> ");
                     string command = Console.ReadLine();
@@ -97,6 +95,35 @@ namespace Xamarin.Forms.Platform.Android
                 UiThread.Crashed(e);
                 return 1;
             }
+        }
+
+        // For a test, as the person at the screen: `start` starts the app, then each command is typed once the app
+        // is idle; each gives the screen that follows. A crash on the UI thread is thrown to the test.
+        public static string Start(Action start)
+        {
+            UiThread.Crashed = e => crash = e;
+            UiThread.Instance.Enqueue(start);
+            return Settle(UiThread.Instance);
+        }
+
+        public static string Enter(string command)
+        {
+            string reply = UiThread.Instance.Invoke(() => Execute(command));
+            if (reply != null)
+                throw new InvalidOperationException(reply);
+            return Settle(UiThread.Instance);
+        }
+
+        static string Settle(UiThread ui)
+        {
+            do
+                ui.WaitIdle(() => { lock (gate) return dialogs.Count > 0; });
+            while (ui.Invoke(LoadWebViews));
+            Exception e = crash;
+            crash = null;
+            if (e != null)
+                throw new InvalidOperationException("crash", e);
+            return ui.Invoke(() => Render(true));
         }
 
         internal static void Quit(string why = "-- the app quit")
