@@ -102,6 +102,11 @@ namespace Android.Runtime
 
         internal static object ValueOf(IntPtr handle) => Find(handle)?.Value;
 
+        internal static void SetValue(IntPtr handle, object value)
+        {
+            lock (gate) objects[handle].Value = value;
+        }
+
         internal static IntPtr ClassRef(string javaClass)
         {
             lock (gate)
