@@ -34,6 +34,7 @@ namespace Xamarin.Forms.Platform.Android
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews =
             new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
         static readonly ConditionalWeakTable<WebView, string> loaded = new ConditionalWeakTable<WebView, string>();
+        static readonly ConditionalWeakTable<CarouselView, object> followed = new ConditionalWeakTable<CarouselView, object>();
         static Application application;
         static Exception crash;
         static Modals modals;
@@ -271,6 +272,7 @@ namespace Xamarin.Forms.Platform.Android
                 return;
             into.Add(page);
             page.IsPlatformEnabled = true;
+            Follow(page);
             switch (page)
             {
                 case NavigationPage navigation:
@@ -286,6 +288,24 @@ namespace Xamarin.Forms.Platform.Android
                     Shown(flyout.Detail, into);
                     break;
             }
+        }
+
+        // As the carousel's renderer does: once its items or its position change, the item at the position becomes the
+        // current item (after the scroll, so later than the change).
+        static void Follow(Element element)
+        {
+            if (element is CarouselView carousel && !followed.TryGetValue(carousel, out _))
+            {
+                followed.Add(carousel, null);
+                carousel.PropertyChanged += (sender, e) =>
+                {
+                    if (e.PropertyName == nameof(ItemsView.ItemsSource) || e.PropertyName == nameof(CarouselView.Position))
+                        UiThread.Instance.Enqueue(() =>
+                            carousel.CurrentItem = (carousel.ItemsSource ?? new object[0]).Cast<object>().ElementAtOrDefault(carousel.Position));
+                };
+            }
+            foreach (Element child in Children(element).Where(c => c != null).ToList())
+                Follow(child);
         }
 
         // Web views load their address once it is on screen, as the phone's web view would.

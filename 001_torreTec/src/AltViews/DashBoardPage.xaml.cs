@@ -84,7 +84,6 @@ namespace torreTec.AltViews
             else if (letters[0].Equals("-2"))
             {
                 await this.DisplayAlert(new txtClass(accountInfo[4]).errTitle, letters[1], new txtClass(accountInfo[4]).okBtn);
-               await  Navigation.PopModalAsync();
                 return null;
             }
             return MainMenu;

@@ -73,17 +73,17 @@ namespace torreTec.Views
                 if (item.ServiceKey[1].Equals('1'))  // lable input enter bill id  continue button
                 {
                     FirstServiceParamaterPagae page = new FirstServiceParamaterPagae(AcountInfo);
-                    await Navigation.PushModalAsync(page);
+                    await Navigation.PushModalAsync(new NavigationPage(page));
                 }
                 else if (item.ServiceKey[3].Equals('1'))  // lable input fill Acount info + continue button
                 {
                     AcountPage page = new AcountPage(AcountInfo);
-                    await Navigation.PushModalAsync(page);
+                    await Navigation.PushModalAsync(new NavigationPage(page));
                 }
                 else if (item.ServiceKey[5].Equals('1'))  // List input bill id + Lable combo box  input buttons continue button
                 {
                     SecondInputParameters page = new SecondInputParameters(AcountInfo);
-                    await Navigation.PushModalAsync(page);
+                    await Navigation.PushModalAsync(new NavigationPage(page));
                 }
                 else if (item.ServiceKey[7].Equals('1'))   // payment
                 {
@@ -106,12 +106,12 @@ namespace torreTec.Views
                         if (AcountInfo[4].Equals("1"))
                         {
                             ReceiptPage page = new ReceiptPage(total[1], 1, AcountInfo);
-                            await Navigation.PushModalAsync(page);
+                            await Navigation.PushModalAsync(new NavigationPage(page));
                         }
                         else
                         {
                             ReceiptPage page = new ReceiptPage(total[1], 1, AcountInfo);
-                            await Navigation.PushModalAsync(page);
+                            await Navigation.PushModalAsync(new NavigationPage(page));
                         }
                     }
                 }

@@ -228,7 +228,7 @@ namespace torreTec.Views.Services
             else if (arrayResponse[0].Equals("-2"))
             {
                 await DisplayAlert(new ViewModel.txtClass(accountInfo[4]).errTitle, arrayResponse[1], new ViewModel.txtClass(accountInfo[4]).okBtn);
-                await Navigation.PopModalAsync();
+                await (Navigation.NavigationStack.Count > 1 ? Navigation.PopAsync() : Navigation.PopModalAsync());
             }
         }
         void BackToMainMenu_Clicked(object sender, EventArgs e)
@@ -277,13 +277,13 @@ namespace torreTec.Views.Services
                     {
 
                         ServicesAccountsPage response = new ServicesAccountsPage(accountInfo);
-                        await Navigation.PushModalAsync(response);
+                        await Navigation.PushModalAsync(new NavigationPage(response));
                     }
                     else if (accountInfo[7][1].Equals('1'))
                     {
 
                         FirstServiceParamaterPagae response = new FirstServiceParamaterPagae(accountInfo);
-                        await Navigation.PushModalAsync(response);
+                        await Navigation.PushModalAsync(new NavigationPage(response));
 
                     }
                     else if (accountInfo[7][4].Equals('1'))
@@ -308,11 +308,9 @@ namespace torreTec.Views.Services
                     else if (accountInfo[7][5].Equals('1'))
                     {
                         SecondInputParameters response = new SecondInputParameters(accountInfo);
-                        await Navigation.PushModalAsync(response);
+                        await Navigation.PushModalAsync(new NavigationPage(response));
                     }
-                    // This is a separate if, not part of the chain above, so flag 6 or the later
-                    // ones can run right after a page was pushed by one of the earlier flags.
-                    if (accountInfo[7][6].Equals('1'))
+                    else if (accountInfo[7][6].Equals('1'))
                     {
                         string firstParameter = "";
                         if (accountInfo[7][1].Equals('1'))
@@ -339,7 +337,7 @@ namespace torreTec.Views.Services
                         {
                             accountInfo[13] = firstParameter;
                             InquiryPage response = new InquiryPage(responses, accountInfo);
-                            await Navigation.PushModalAsync(response);
+                            await Navigation.PushModalAsync(new NavigationPage(response));
                         }
                         else
                         {
@@ -387,17 +385,17 @@ namespace torreTec.Views.Services
                                 if (accountInfo[5].Equals("0147") || accountInfo[5].Equals("0148") || accountInfo[5].Equals("0149") || accountInfo[5].Equals("0150") || accountInfo[5].Equals("0160"))
                                 {
                                     ReceiptPage response2 = new ReceiptPage(arrayResponse[1], 1, accountInfo);
-                                    await Navigation.PushModalAsync(response2);
+                                    await Navigation.PushModalAsync(new NavigationPage(response2));
                                 }
                                 else if (accountInfo[5].Equals("000"))
                                 {
                                     ReceiptPage response2 = new ReceiptPage(Srep[0], 1, accountInfo);
-                                    await Navigation.PushModalAsync(response2);
+                                    await Navigation.PushModalAsync(new NavigationPage(response2));
                                 }
                                 else
                                 {
                                     ReceiptPage response2 = new ReceiptPage(arrayResponse[1], 1, accountInfo);
-                                    await Navigation.PushModalAsync(response2);
+                                    await Navigation.PushModalAsync(new NavigationPage(response2));
                                 }
                             }
                             else
@@ -406,17 +404,17 @@ namespace torreTec.Views.Services
                                 {
 
                                     ReceiptPage response2 = new ReceiptPage(arrayResponse[1], 1, accountInfo);
-                                    await Navigation.PushModalAsync(response2);
+                                    await Navigation.PushModalAsync(new NavigationPage(response2));
                                 }
                                 else if (accountInfo[5].Equals("000"))
                                 {
                                     ReceiptPage response2 = new ReceiptPage(Srep[0], 1, accountInfo);
-                                    await Navigation.PushModalAsync(response2);
+                                    await Navigation.PushModalAsync(new NavigationPage(response2));
                                 }
                                 else
                                 {
                                     ReceiptPage response2 = new ReceiptPage(arrayResponse[1], 1, accountInfo);
-                                    await Navigation.PushModalAsync(response2);
+                                    await Navigation.PushModalAsync(new NavigationPage(response2));
                                 }
                             }
                         }

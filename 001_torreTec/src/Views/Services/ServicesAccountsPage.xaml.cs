@@ -476,7 +476,7 @@ namespace torreTec.Views.Services
             if (item != null)
             {
                 var page = new SubMenuPage(item.key, db, AcountInfo);
-                await Navigation.PushModalAsync(page);
+                await Navigation.PushModalAsync(new NavigationPage(page));
             }
             // Resetting the selection lets the same row be tapped again to reopen its page.
             listView.SelectedItem = null;
@@ -491,7 +491,7 @@ namespace torreTec.Views.Services
                 // next page receives it. The next page gets that same array.
                 AcountInfo[8] = item.MetarNo;
                 var page = new SecondInputParameters(AcountInfo);
-                await Navigation.PushModalAsync(page);
+                await Navigation.PushModalAsync(new NavigationPage(page));
             }
             listView.SelectedItem = null;
         }
@@ -557,7 +557,7 @@ namespace torreTec.Views.Services
                     if (key[i].Equals("011") || key[i].Equals("012"))
                     {
                         var page = new SubMenuPage(key[i], db, AcountInfo);
-                        await Navigation.PushModalAsync(page);
+                        await Navigation.PushModalAsync(new NavigationPage(page));
                     }
                     else
                     {
@@ -565,7 +565,7 @@ namespace torreTec.Views.Services
                         // is built from the array.
                         AcountInfo[8] = key[i];
                         var page = new SecondInputParameters(AcountInfo);
-                        await Navigation.PushModalAsync(page);
+                        await Navigation.PushModalAsync(new NavigationPage(page));
                     }
                 }
             }

@@ -238,9 +238,6 @@ namespace torreTec.Views.Services
  
             RestClient_API client = new RestClient_API();
             client.setUrl(AcountInfo[2]);
-            // The query string is built before AcountInfo[5] is replaced below, so it carries the
-            // ServiceID that was in the array on entry.
-            var URL = "?ServiceID=" + AcountInfo[5] + "&Username=" + AcountInfo[0] + "&CustomerID=" + AcountInfo[3] + "&AccountID=" + AcountInfo[6] + "&LangID=" + AcountInfo[4];
             var item = e.SelectedItem as SubMenuItemData;
             if (item != null)
             {
@@ -260,6 +257,7 @@ namespace torreTec.Views.Services
                     AcountInfo[10] = item.LabelNameAR; ;
                 }
                 App.PageTitle = AcountInfo[10];
+                var URL = "?ServiceID=" + AcountInfo[5] + "&Username=" + AcountInfo[0] + "&CustomerID=" + AcountInfo[3] + "&AccountID=" + AcountInfo[6] + "&LangID=" + AcountInfo[4];
 
                 // screenkey is read as a string of flag characters. The checks run in the order 3,
                 // 1, 5, 7, 8, 9, 10, and the first '1' wins, so flags at later positions are
@@ -435,9 +433,6 @@ namespace torreTec.Views.Services
 
                 RestClient_API client = new RestClient_API();
                 client.setUrl(AcountInfo[2]);
-                // As in the list handler, this query string is built before AcountInfo[5] is
-                // updated to the tapped service.
-                var URL = "?ServiceID="+AcountInfo[5]+"&Username="+AcountInfo[0]+ "&CustomerID="+ AcountInfo[3]+"&AccountID="+ AcountInfo[6] +"&LangID="+ AcountInfo[4];
                 for (int i = 0; i<frame.Length; i++)
                 {
                     if (sender == frame[i])
@@ -449,6 +444,7 @@ namespace torreTec.Views.Services
                         // so no language check is needed here.
                         AcountInfo[10] = label[i].Text;
                         App.PageTitle = label[i].Text;
+                        var URL = "?ServiceID="+AcountInfo[5]+"&Username="+AcountInfo[0]+ "&CustomerID="+ AcountInfo[3]+"&AccountID="+ AcountInfo[6] +"&LangID="+ AcountInfo[4];
 
                         // Same flag order as in list mode: positions 3, 1, 5, 7, 8, 9, 10, with
                         // the first '1' deciding.
