@@ -291,7 +291,8 @@ namespace ErpServer
         {
             if (!Receipts.TryGetValue(refNo, out string text))
                 return null;
-            return text.Contains(';') ? text.Split(';').Select(r => r.Replace("#", "   ")).ToList() : text.Split('#').ToList();
+            var lines = text.Contains(';') ? text.Split(';').Select(r => r.Replace("#", "   ")).ToList() : text.Split('#').ToList();
+            return lines.Select(l => l.StartsWith("image:") ? "Photo attached" : l).ToList();   // the app shows image: cards as pictures
         }
 
         // ---------- web pages ----------
@@ -500,7 +501,7 @@ namespace ErpServer
                     Record(acc, "Credit", amount, refNo, "Cheque " + cheque, s);
                     cards.AddRange(new[] { "Cheque deposited", "Reference: " + refNo, "Cheque number: " + cheque, "Drawer: " + Arg(p, "DrawerName"),
                         "Cheque date: " + date.Value.ToString("yyyy-MM-dd", Inv), "Amount: " + Money(amount) + " " + acc.Currency, "To account: " + acc.Id,
-                        "Cheque image: " + (Arg(p, "Imagebase64").Length > 0 ? "attached" : "not attached"),
+                        Arg(p, "Imagebase64").Length > 0 ? "image:" + Arg(p, "Imagebase64") : "Cheque photo: not attached",
                         "Signature: " + (Arg(p, "Signature").Length > 0 ? "received" : "missing") });
                     break;
                 case "password":

@@ -281,6 +281,7 @@ namespace torreTec.ViewModel
                 foreach (string receipt in Receipts)
                 {
                     ReceiptResponse receiptResponse = new ReceiptResponse();            
+                    receiptResponse.ReciptTxt = receipt;
                     if (receipt.Contains("image:")) 
                     {
                         string[] imagItems = receipt.Split('#');
@@ -310,6 +311,7 @@ namespace torreTec.ViewModel
                 foreach (string receipt in Receipts)
                 {
                     ReceiptResponse receiptResponse = new ReceiptResponse();
+                    receiptResponse.ReciptTxt = receipt;
                     if (receipt.Contains("image:"))
                     {
                         receiptResponse.Responce = "Image:";

@@ -191,6 +191,7 @@ namespace torreTec.Views.Services
                         if (ExtraUrl[3].Equals("1"))
                         {
                             Photo = true;
+                            PhotoButton.IsVisible = true;
                         }
                     }
                     else
@@ -602,7 +603,7 @@ namespace torreTec.Views.Services
 
         void Photo_Clicked(object sender, EventArgs e)
         {
-            Navigation.PushAsync(new TakePhotoPage());
+            Navigation.PushModalAsync(new TakePhotoPage());
 
         }
 

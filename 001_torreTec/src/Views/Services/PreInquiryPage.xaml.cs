@@ -129,7 +129,7 @@ namespace torreTec.Views.Services
                 if (AccountInfo[7][5].Equals('1'))
                 {
                     var smInq = new SecondInputParameters(AccountInfo);
-                    await Navigation.PushModalAsync(smInq);
+                    await Navigation.PushModalAsync(new NavigationPage(smInq));
                 }
             }
             catch (Exception)

@@ -1,0 +1,230 @@
+using System;
+using System.IO;
+using System.Linq;
+using ERP_App.DependencyServices;
+using torreTec.ViewModel;
+using Xamarin.Forms;
+using Xunit;
+
+namespace torreTec.Tests
+{
+    /// <summary>Services, payments and receipts (issue 6), as demo (or omar) does them on the phone.</summary>
+    public class PaymentTests
+    {
+        static ErpServer.User User(string name) => Phone.Bank.Data.Users.Single(u => u.UserName == name);
+
+        static decimal Balance(string account) => Phone.Bank.Data.Users.SelectMany(u => u.Accounts).Single(a => a.Id == account).Balance;
+
+        /// <summary>Home page, Login, credentials, Login.</summary>
+        static string SignIn()
+        {
+            Phone.Start();
+            return NoFingerprint(Phone.Type("6", "2=demo", "3=demo123", "6"));
+        }
+
+        /// <summary>The number of the first element whose line holds the text.</summary>
+        static string Number(string screen, string text) => screen.Split('\n').First(l => l.Contains(text)).Split(']')[0].TrimStart('[');
+
+        /// <summary>The main menu asks whether to sign in with the fingerprint, unless a closed session's page answered it already.</summary>
+        static string NoFingerprint(string screen) => screen.Contains("fingerprint next time?") ? Phone.Type("no") : screen;
+
+        [Fact]
+        public void TransferFormsTakeTheBeneficiaryFromTheQrScanAndPay()
+        {
+            SignIn();
+            string screen = Phone.Type("2", "6");   // Transfers tab, Transfer to an account: form 1 with the QR button
+            Assert.Contains("entry: (Beneficiary account number)", screen);
+            Assert.Contains("[9] tap: [QR.png]", screen);
+            Assert.Contains("CustomScanPage", Phone.Type("9"));
+            screen = Phone.Type("4=100200301", "5", "10");   // scanned account, OK, Go (the entry stays empty)
+            Assert.Contains("SecondInputParameters", screen);
+            Assert.Contains("picker: (none) [Current account USD 100200300 | Savings account EUR 100200301", screen);
+
+            screen = Phone.Type("8=1", "10=50", "12=Rent", "13", "yes");
+            Assert.Contains("ReceiptPage", screen);
+            Assert.Contains("To account: 100200301 Demo User", screen);
+            Assert.Contains("Note: Rent", screen);
+            Assert.Equal(1450.00m, Balance("100200300"));
+            Assert.Equal(3246.00m, Balance("100200301"));
+        }
+
+        [Fact]
+        public void BillInquiryShowsTheAmountDuePaysItAndTheDashboardRefreshes()
+        {
+            SignIn();
+            string screen = Phone.Type("1", "13", "7", "8=5001", "10=1", "11");   // Services, Payments, Bill payment, bill, account, Go
+            Assert.Contains("InquiryPage", screen);
+            Assert.Contains("Unpaid periods: 2025-03 2025-04", screen);
+            Assert.Contains("Amount due: 47.75", screen);
+
+            screen = Phone.Type("14", "yes");
+            Assert.Contains("ServiceReciptPage", screen);   // flag 15 of the receipt
+            Assert.Contains("Bill paid", screen);
+            Assert.Equal(1452.25m, Balance("100200300"));
+            Assert.Contains(Phone.Bank.Data.Transactions, t => t.Account == "100200300" && t.Description == "City Water bill 5001" && t.Amount == 47.75m);
+            Assert.Contains("Current account USD | Balance | 1452.25 USD", Phone.Type("3"));   // Home tab, reloaded on "Refresh"
+        }
+
+        [Fact]
+        public void TopUpPreInquiryLeadsToTheSecondFormAndItsReceipt()
+        {
+            SignIn();
+            string screen = Phone.Type("1", "13", "8", "8=0912345678", "11", "12");   // Mobile top-up: number, Operator Two, Go
+            Assert.Contains("PreInquiryPage", screen);
+            Assert.Contains("Available today: 100.00", screen);
+
+            screen = Phone.Type("15");   // OK: the second form opens modally, on a navigation stack of its own
+            Assert.Contains("=== modal NavigationPage > SecondInputParameters", screen);
+            screen = Phone.Type("5=1", "7=20", "8", "yes");
+            Assert.Contains("modal NavigationPage > ReceiptPage", screen);
+            Assert.Contains("Operator: Operator Two", screen);
+            Assert.Equal(1479.50m, Balance("100200300"));
+        }
+
+        [Fact]
+        public void ReceiptIsSharedAsAPictureAndOffersItsQrPagePdfAndEmail()
+        {
+            // The head's file service saves the screenshot; where it is not in the build yet, a folder stands in for it.
+            if (DependencyService.Get<IFileService>() == null)
+                DependencyService.Register<IFileService, TempFileService>();
+            SignIn();
+            string screen = Phone.Type("2", "7", "7", "4=300400500", "5", "8", "8=1", "10=25", "11", "yes");   // Pay a merchant by QR: Press here, scan, OK, Go, pay
+            Assert.Contains("To account: 300400500 Omar Trading", screen);
+            string reference = screen.Split('\n').Single(l => l.Contains("Reference: ")).Split("Reference: ")[1].Trim();
+
+            int shared = Xamarin.Essentials.Share.Requests.Count;
+            Phone.Type("14");
+            Assert.Equal(shared + 1, Xamarin.Essentials.Share.Requests.Count);
+            Assert.True(File.Exists(Xamarin.Essentials.Share.Requests.Last().File.FullPath));
+
+            Assert.Contains("-- open: http://127.0.0.1:5055/PDF/out/" + reference + ".pdf", Phone.Type("16"));
+            Assert.Contains("-- alert: has been send", Phone.Type("17"));
+            screen = Phone.Type("yes", "15");
+            Assert.Contains("web: http://127.0.0.1:5055/QR/QR_0102.aspx?ServiceID=0102&Username=demo&CustomerID=1001", screen);
+        }
+
+        [Fact]
+        public void TappedTransactionRowOpensItsOwnReceipt()
+        {
+            SignIn();
+            string screen = Phone.Type("1", "11", "8", "8");   // My accounts, Last transactions, Current account USD
+            Assert.Contains("[9] tap: Debit / Date: 2025-04-10 / Amount: 250.00 / Ref: 778805 / Description: Rent share", screen);
+            screen = Phone.Type("9");
+            Assert.Contains("ShowReciptPage", screen);
+            Assert.Contains("item: Description: Rent share", screen);
+            Assert.DoesNotContain("Fuel", screen);
+        }
+
+        [Fact]
+        public void ChangeLanguageIsStoredAndTheNextSignInIsInArabic()
+        {
+            SignIn();
+            string screen = Phone.Type("1", "14", "8", "8", "9", "10", "yes");   // Requests and settings, Settings, Change language, Arabic, Go, confirm
+            Assert.Contains("Language changed to Arabic", screen);
+            Assert.Equal("2", User("demo").LangId);
+
+            Phone.Type("yes", "3", "5", "yes");   // Home tab, log out
+            Assert.Contains("tab: الخدمات", NoFingerprint(Phone.Type("6", "2=demo", "3=demo123", "6")));
+        }
+
+        [Fact]
+        public void WebServicesAndLoginLinksOpenTheirPages()
+        {
+            Phone.Start();
+            Assert.Contains("web: http://127.0.0.1:5055/web/forgot.aspx", Phone.Type("6", "7"));
+            Assert.Contains("web: http://127.0.0.1:5055/web/register.aspx", Phone.Type("back", "8"));
+            NoFingerprint(Phone.Type("back", "2=demo", "3=demo123", "6"));
+            string screen = Phone.Type("1", "14", "9", "9");   // Requests and settings, Information, Terms and conditions (flag 10)
+            Assert.Contains("WebViewPage", screen);
+            Assert.Contains("web: http://127.0.0.1:5055/web/terms.aspx?ServiceID=", screen);
+        }
+
+        [Fact]
+        public void PaymentIsFollowedByALocationReportWhenTheServerAsks()
+        {
+            Phone.Start();
+            string screen = NoFingerprint(Phone.Type("6", "2=omar", "3=omar123", "6", "3"));   // connectSP asks omar for location reports; Menu on his landing page
+            screen = Phone.Type(Number(screen, "| Transfers |"));   // the accounts above the menu are as many as the last dashboard showed
+            screen = Phone.Type("4", "5=100200300", "7", "5=1", "7=10", "10", "yes");   // Transfer to an account, beneficiary, Go, pay
+            Assert.Contains("To account: 100200300 Demo User", screen);
+            Assert.Contains(" transaction ", User("omar").Location);
+        }
+
+        [Fact]
+        public void ChequePhotoFromTheCameraGoesWithTheDeposit()
+        {
+            string photo = Path.Combine(Path.GetTempPath(), "torreTec-tests", "cheque.png");
+            Directory.CreateDirectory(Path.GetDirectoryName(photo));
+            File.WriteAllBytes(photo, new byte[] { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3, 4, 5 });
+            Environment.SetEnvironmentVariable("TORRETEC_MEDIA_FILE", photo);
+            try
+            {
+                SignIn();
+                string screen = Phone.Type("1", "14", "7", "7", "8=123456", "12=200", "14=Ali");   // Deposits, Cheque deposit: form 1
+                Assert.Contains("[16] tap: Take Photo", screen);
+                Assert.Contains("modal TakePhotoPage", Phone.Type("16"));
+                screen = Phone.Type("3", "6");   // Take Photo, OK
+                Assert.Contains("FirstServiceParamaterPagae", screen);
+                Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(photo)), App.Base64);
+
+                screen = Phone.Type("17", "8=2", "10", "yes");   // Go, deposit to the EUR account, pay
+                Assert.Contains("Cheque deposited", screen);
+                Assert.Contains("Signature: received", screen);
+                Assert.Contains(Phone.Bank.Receipts.Values, r => r.Contains("image:" + App.Base64));
+                Assert.Equal(3400.00m, Balance("100200301"));
+                Assert.Contains("ShowImagePage", Phone.Type("14"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TORRETEC_MEDIA_FILE", null);
+            }
+        }
+
+        [Fact]
+        public void SecondFormWithoutAChosenAccountIsNotSent()
+        {
+            SignIn();
+            string screen = Phone.Type("1", "13", "7", "8=5001", "11");
+            Assert.Contains("please select one of this choices", screen);
+            Assert.Contains("SecondInputParameters", Phone.Type("yes"));
+            Assert.Equal(1500.00m, Balance("100200300"));
+        }
+
+        [Fact]
+        public void RefusedPaymentShowsTheServersReasonAndMovesNoMoney()
+        {
+            SignIn();
+            string screen = Phone.Type("2", "6", "8=100200301", "10", "8=3", "10=5000", "13", "yes");
+            Assert.Contains("-- alert: Insufficient funds", screen);
+            screen = Phone.Type("yes");
+            Assert.Contains("SecondInputParameters", screen);
+            Assert.Equal(850.50m, Balance("100200302"));
+            Assert.Equal(3200.00m, Balance("100200301"));
+        }
+
+        [Fact]
+        public void ReceiptTextIsSplitIntoCardsByRecordOrField()
+        {
+            var records = new ConvertResponse().ReceiptView("00,Credit#Date: 2025-04-01;Debit#Date: 2025-04-03$$$$$0$0$1");
+            Assert.Equal(new[] { "Credit\n\nDate: 2025-04-01", "Debit\n\nDate: 2025-04-03" }, records.Select(r => r.Responce));
+            Assert.Equal("Debit#Date: 2025-04-03", records[1].ReciptTxt);
+
+            var fields = new ConvertResponse().ReceiptView("00,Cheque deposited#image:QUJD#Amount: 1500.00$$$$$0");
+            Assert.Equal(new[] { "Cheque deposited", "Image:", "Amount: 1500.00" }, fields.Select(r => r.Responce));
+            Assert.Equal("QUJD", fields[1].ImageBase64);
+        }
+
+        /// <summary>Saves pictures under the temp folder, as the head's file service does under the app's files.</summary>
+        class TempFileService : IFileService
+        {
+            public string SavePicture(string name, Stream data, string location = "temp")
+            {
+                string path = Path.Combine(Path.GetTempPath(), "torreTec-tests", location, name);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                using (FileStream file = File.Create(path))
+                    data.CopyTo(file);
+                return path;
+            }
+        }
+    }
+}
