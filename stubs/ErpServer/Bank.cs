@@ -86,6 +86,8 @@ namespace ErpServer
 
         public string HomeServices()
         {
+            if (Data.Home.Count == 0)
+                return "-1,Sign in";   // no public menu: the app goes straight to sign-in
             return "00," + string.Join(";", Data.Home.Select(h => Row(h.Ar, h.En, h.IconUrl, h.Icon, h.Url, h.Key, h.Key1, h.Key2)))
                 + "$" + Data.LoginImage + "$" + Data.HeaderIcon;
         }

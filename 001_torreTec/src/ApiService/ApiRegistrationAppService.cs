@@ -11,7 +11,7 @@ namespace torreTec.ApiService
     public class ApiRegistrationAppService
     {
         HttpClient _httpClient;
-        private string Url = "https://core.registration.example:8887/api/CustomersManagement/Customers/";
+        private string Url = new Config.ConfigClass().GetKey("RegistrationURL");
 
         public ApiRegistrationAppService()
         {

@@ -156,7 +156,7 @@ namespace torreTec.ViewModel
                   }
               });
 
-        private int langId;
+        private int langId = int.Parse(App.SystemLang);
         private Position position;
         public async Task LoginAsync(string UserName, string Password)
         {
@@ -303,6 +303,7 @@ namespace torreTec.ViewModel
                         App.SesstionNow = new SessionClass().getTime();
 
                         // if Password Need to Change Password
+                        App.IsPasswordExpared = false;
                         if (welcome[38].Equals("-1"))
                         {
                             App.IsPasswordExpared = true;
@@ -367,7 +368,7 @@ namespace torreTec.ViewModel
 
                         if (IsPath)
                         {
-                            string MyURL = "?ServiceID=" + ServicePath+ "&Username="+ AccountInfo[0]+ "&Password="+ AccountInfo[1]+ " &CustomerID="+ SystemInfo[36] + "&AccountID=0&LangID="+ SystemInfo[40];
+                            string MyURL = "?ServiceID=" + ServicePath+ "&Username="+ AccountInfo[0]+ "&Password="+ AccountInfo[1]+ "&CustomerID="+ SystemInfo[36] + "&AccountID=0&LangID="+ SystemInfo[40];
                             
                             string ParamConfig = new ConfigClass().GetKey(AccountInfo[2]);
                             string url = ParamConfig + ServiceID + MyURL;

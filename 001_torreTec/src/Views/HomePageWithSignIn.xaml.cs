@@ -53,8 +53,7 @@ namespace torreTec.Views
         List<menuItem> MainMenu;
         /// <summary>
         /// Server reply split on commas: arr[0] is the status code ("00" ok, "-2" network error,
-        /// "-1" session), arr[1] the menu payload on success, and on "-2" arr[1] and arr[2] hold
-        /// the English and Arabic messages.
+        /// "-1" session), arr[1] the menu payload on success, and on "-2" arr[1] the message.
         /// </summary>
         string[] arr;
         private int HomeMenuColumnNmber ;
@@ -228,11 +227,11 @@ namespace torreTec.Views
 
                 }
                 load.IsRunning = false;
-                // On reload, drops the first child of the content stack and clears the error text
-                // before rebuilding.
+                // On reload, drops the Reload button (the last child of the content stack) and
+                // clears the error text before rebuilding.
                 if (netWorkErrorReload)
                 {
-                    stacklayout.Children.RemoveAt(0);
+                    stacklayout.Children.RemoveAt(stacklayout.Children.Count - 1);
                     massegeNET.Text = "";
                 }
                 int maxRow = 0;
@@ -362,7 +361,7 @@ namespace torreTec.Views
                 }
                 else if (arr[0].Equals("-2"))
                 {
-                    massegeNET.Text = arr[2];
+                    massegeNET.Text = arr[1];
 
                     Button btn = new Button { Text = "Reload" };
                     btn.HorizontalOptions = LayoutOptions.CenterAndExpand;

@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using torreTec.AltViews;
+using torreTec.ApiService;
+using torreTec.Model;
+using torreTec.Views;
+using torreTec.Views.Login;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace torreTec.Tests
+{
+    /// <summary>The public home pages, sign-in, the expired password, the pages after sign-in, logout and registration.</summary>
+    public class SignInTests
+    {
+        // The app starts in Arabic; an earlier test's sign-in may have switched the process to English.
+        static string Start()
+        {
+            App.SystemLang = "2";
+            return Phone.Start();
+        }
+
+        // Shows a page the way the app's own code replaces its main page.
+        static string Show(Func<Page> page)
+        {
+            Device.BeginInvokeOnMainThread(() => Application.Current.MainPage = page());
+            return Phone.Type("");
+        }
+
+        // The number of the element whose line ends with the text.
+        static string Number(string screen, string text)
+        {
+            string line = screen.Split('\n').First(l => l.TrimEnd().EndsWith(text));
+            return line.Substring(1, line.IndexOf(']') - 1);
+        }
+
+        static NavigationPage Bare(Page page)
+        {
+            NavigationPage.SetHasNavigationBar(page, false);
+            return new NavigationPage(page);
+        }
+
+        [Fact]
+        public void HomePageMenuOpensWebPagesAndSignIn()
+        {
+            Assert.Contains("[8] item: [forw.png] | أسعار الصرف", Start());
+            Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx", Phone.Type("8"));
+            Assert.Contains("web: http://127.0.0.1:5055/map/map.aspx", Phone.Type("back", "7"));
+            Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "6"));
+        }
+
+        [Fact]
+        public void HomePageWithSignInDropsItsHeaderItemAndSwitchesLanguage()
+        {
+            Start();
+
+            // LoginPage's back button builds it this way when config HomeMenu is 2.
+            string screen = Show(() => Bare(new HomePageWithSignIn(2)));
+            Assert.DoesNotContain("تسجيل الدخول |", screen);
+            Assert.Contains("[12] item: [forw.png] | الفروع", screen);
+            screen = Phone.Type("3");
+            Assert.Contains("[12] item: [map.png] | Branches", screen);
+            Assert.Contains("label: Main Menu", screen);
+            Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx", Phone.Type("13"));
+        }
+
+        [Fact]
+        public void ServerErrorOnTheHomePagesShowsTheMessageAndReloadFetchesTheMenuAgain()
+        {
+            Start();
+            List<ErpServer.HomeItem> home = Phone.Bank.Data.Home;
+            Phone.Bank.Data.Home = null;   // the server fails (500) on GetHomeServices
+            const string message = "label: Network timeout occurredResponse status code does not indicate success: 500";
+
+            // DashBoardPage's logout builds the home page this way.
+            string screen = Show(() => Bare(new HomePage(2, false)));
+            Assert.Contains(message, screen);
+            Phone.Bank.Data.Home = home;
+            screen = Phone.Type(Number(screen, "button: إعادة تحميل"));
+            Assert.Contains("item: [forw.png] | الفروع", screen);
+            Assert.DoesNotContain("إعادة تحميل", screen);
+
+            Phone.Bank.Data.Home = null;
+            screen = Show(() => Bare(new HomePageWithSignIn(2)));
+            Assert.Contains(message, screen);
+            Phone.Bank.Data.Home = home;
+            screen = Phone.Type(Number(screen, "button: Reload"));
+            Assert.Contains("item: [forw.png] | الفروع", screen);
+            Assert.DoesNotContain("Reload", screen);
+        }
+
+        [Fact]
+        public void HomeMenuReplyMinusOneGoesToTheSignInPageConfigSelects()
+        {
+            Start();
+            Phone.Bank.Data.Home.Clear();   // no public menu: the server answers -1
+
+            Assert.Contains("=== NavigationPage > LoginPage \"تسجيل الدخول\"", Show(() => Bare(new HomePageWithSignIn(2))));
+        }
+
+        [Fact]
+        public void SignInOpensTheTabbedShell()
+        {
+            Start();
+
+            Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", Phone.Type("6", "2=demo", "3=demo123", "6"));
+            Phone.Type("no");   // no fingerprint sign-in
+        }
+
+        [Fact]
+        public void EmptyFieldsAndAWrongPasswordGiveTheirMessages()
+        {
+            Start();
+
+            Assert.Contains("-- alert: ادخل اسم المستخدم", Phone.Type("6", "6"));
+            Assert.Contains("-- alert: ادخل كلمة المرور", Phone.Type("yes", "2=demo", "6"));
+            Assert.Contains("-- alert: Invalid user name or password", Phone.Type("yes", "3=demo12", "6"));
+            Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("yes"));
+        }
+
+        [Fact]
+        public void ExpiredPasswordMustBeChangedAndTheNextSignInNeedsTheNewOne()
+        {
+            Start();
+
+            string screen = Phone.Type("6", "2=sara", "3=old12345", "6");
+            Assert.Contains("=== modal SecondInputParameters", screen);
+            Assert.Contains("label: كلمة المرور الجديدة", screen);
+            Phone.Type("3=old12345", "5=newpass1", "7=newpass1", "8", "yes");
+            Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
+            Assert.Equal("newpass1", Phone.Bank.Data.Users.Find(u => u.UserName == "sara").Password);
+
+            Assert.Contains("-- alert: Invalid user name or password", Phone.Type("2=sara", "3=old12345", "6"));
+            Assert.Contains("=== MainTabbedPage", Phone.Type("yes", "3=newpass1", "6", "no"));
+            Assert.False(App.IsPasswordExpared);
+        }
+
+        [Fact]
+        public void ServerLandingPageAfterSignInOffersMainMenuAndLogout()
+        {
+            Environment.SetEnvironmentVariable("TORRETEC_POSITION", "33.31,44.36");
+            Start();
+
+            // omar's connectSP reply asks for his location at sign-in, GetAdditionalData for a landing page.
+            string screen = Phone.Type("6", "2=omar", "3=omar123", "6");
+            Assert.Matches(@"web: http://127\.0\.0\.1:5055/web/welcome\.aspx\?ServiceID=1031&Username=omar&Password=[0-9$]+&CustomerID=1003&AccountID=0&LangID=1\n", screen);
+            Assert.StartsWith("33.31 44.36 login", Phone.Bank.Data.Users.Find(u => u.UserName == "omar").Location);
+            Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Number(screen, "Logout")));
+            Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
+
+            // The sign-in page now speaks omar's language (English), its alerts too.
+            Assert.Contains("-- alert: Invalid user name or password (yes/no = OK)", Phone.Type("2=omar", "3=omar12", "6"));
+            screen = Phone.Type("yes", "3=omar123", "6");
+            Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Number(screen, "Menu | [menu.png]"), "no"));
+        }
+
+        [Fact]
+        public void WelcomePageOpensTheMainMenuAndLogsOutWhenTheSessionRanOut()
+        {
+            Start();
+            Phone.Type("6", "2=demo", "3=demo123", "6", "no");
+            string reply = Phone.Bank.Login(new Dictionary<string, string> { ["username"] = "demo", ["password"] = "demo123", ["PasswordEncrypted"] = "0" });
+            string[] account = { "demo", "demo123", "1", "1001", "1", null, null, null, null, null, null, null, null, null, null };
+
+            // LoginModelView opens it this way when config loginInfo is not 0.
+            string screen = Show(() => Bare(new WelcomePage(reply, account)));
+            Assert.Contains("item: [user.png] | Demo User", screen);
+            Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Number(screen, "Menu | [menu.png]")));
+
+            screen = Show(() => Bare(new WelcomePage(reply, account)));
+            Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Number(screen, "Logout | [logout.png]")));
+            Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
+
+            screen = Show(() => Bare(new WelcomePage(reply, account)));
+            App.SesstionNow = (DateTime.Now.Minute + 60 - App.SesstionTime - 1) % 60;
+            // Both the welcome page and the main menu it opens check the session.
+            Assert.Contains("-- alert: Session Timeout: Sorry .. your session has timeout", Phone.Type(Number(screen, "Menu | [menu.png]")));
+            Assert.Contains("=== LoginPage_alt\n[1] image: Barakalogo.png", Phone.Type("yes", "yes").Replace("\r", ""));
+        }
+
+        [Fact]
+        public void FingerprintSignsInWithTheSavedCredentialsWhenThePersonAcceptsIt()
+        {
+            Plugin.Fingerprint.CrossFingerprint.AskPerson = Screen.AskYesNo;
+            Start();
+            Phone.Type("6", "2=demo", "3=demo123", "6", "yes");   // the dashboard offers fingerprint sign-in
+
+            string screen = Show(() => Bare(new HomePageWithSignIn(2)));
+            Assert.Contains("-- question: torreTec: تسجيل الدخول بالبصمة (yes/no)", screen);
+            Assert.Contains("-- alert: خطا : حدث خطا ما", Phone.Type("no"));
+            Assert.Contains("=== NavigationPage > HomePageWithSignIn", Phone.Type("yes"));
+
+            // LoginSwitch opens it this way when config SelectLoginDesign is 2.
+            Assert.Contains("-- question: torreTec:", Show(() => Bare(new loginPage2())));
+            Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", Phone.Type("yes"));
+        }
+
+        [Fact]
+        public void RegistrationClientChecksAndRegistersCustomersOnTheServer()
+        {
+            Start();
+            var api = new ApiRegistrationAppService();
+
+            Assert.True(api.CheckEmailAsync("demo@example.test").Result);
+            Assert.False(api.CheckPhoneAsync("0999555555").Result);
+            var customer = new CustomersDto { Fullname = "New Customer", EmailAddress = "new@example.test", PhoneNumber = "0999555555" };
+            Assert.Equal(customer.Customer_id, api.RegisterProfileAsync(customer).Result.Customer_id);
+            Assert.True(api.CheckPhoneAsync("0999555555").Result);
+
+            byte[] picture = { 1, 2, 3 };
+            Assert.False(api.RegisterProfileWithPicAsync(customer, picture, picture, picture).Result);
+            customer = new CustomersDto { EmailAddress = "other@example.test", PhoneNumber = "0999666666" };
+            Assert.True(api.RegisterProfileWithPicAsync(customer, picture, picture, picture).Result);
+            Assert.True((bool)Phone.Bank.Data.Registrations.Last()["PortraitFieldReceived"]);
+        }
+    }
+}
