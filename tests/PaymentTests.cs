@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using ERP_App.DependencyServices;
 using torreTec.ViewModel;
-using Xamarin.Forms;
 using Xunit;
 
 namespace torreTec.Tests
@@ -24,6 +22,14 @@ namespace torreTec.Tests
 
         /// <summary>The number of the first element whose line holds the text.</summary>
         static string Number(string screen, string text) => screen.Split('\n').First(l => l.Contains(text)).Split(']')[0].TrimStart('[');
+
+        /// <summary>Taps, one after another, the first element whose line holds each text.</summary>
+        static string Tap(string screen, params string[] texts)
+        {
+            foreach (string text in texts)
+                screen = Phone.Type(Number(screen, text));
+            return screen;
+        }
 
         /// <summary>The main menu asks whether to sign in with the fingerprint, unless a closed session's page answered it already.</summary>
         static string NoFingerprint(string screen) => screen.Contains("fingerprint next time?") ? Phone.Type("no") : screen;
@@ -82,18 +88,27 @@ namespace torreTec.Tests
         }
 
         [Fact]
+        public void PrepaidElectricityForTheMeterPickedEndsOnItsReceipt()
+        {
+            SignIn();
+            string screen = Tap(Phone.Type("1"), "| Payments |", "| Prepaid electricity |", "| Current account USD |", "| Shop meter |");
+            Assert.Contains("=== modal NavigationPage > SecondInputParameters", screen);   // opened modally from the meters, on a stack of its own
+            screen = Phone.Type("5=30", Number(screen, "(GoButton_Clicked)"), "yes");
+            Assert.Contains("=== modal NavigationPage > ReceiptPage", screen);
+            Assert.Contains("Meter: MTR-0002 Shop meter", screen);
+            Assert.Equal(1470.00m, Balance("100200300"));
+        }
+
+        [Fact]
         public void ReceiptIsSharedAsAPictureAndOffersItsQrPagePdfAndEmail()
         {
-            // The head's file service saves the screenshot; where it is not in the build yet, a folder stands in for it.
-            if (DependencyService.Get<IFileService>() == null)
-                DependencyService.Register<IFileService, TempFileService>();
             SignIn();
             string screen = Phone.Type("2", "7", "7", "4=300400500", "5", "8", "8=1", "10=25", "11", "yes");   // Pay a merchant by QR: Press here, scan, OK, Go, pay
             Assert.Contains("To account: 300400500 Omar Trading", screen);
             string reference = screen.Split('\n').Single(l => l.Contains("Reference: ")).Split("Reference: ")[1].Trim();
 
             int shared = Xamarin.Essentials.Share.Requests.Count;
-            Phone.Type("14");
+            Phone.Type("14");   // the head's file service saves the screenshot
             Assert.Equal(shared + 1, Xamarin.Essentials.Share.Requests.Count);
             Assert.True(File.Exists(Xamarin.Essentials.Share.Requests.Last().File.FullPath));
 
@@ -107,9 +122,9 @@ namespace torreTec.Tests
         public void TappedTransactionRowOpensItsOwnReceipt()
         {
             SignIn();
-            string screen = Phone.Type("1", "11", "8", "8");   // My accounts, Last transactions, Current account USD
-            Assert.Contains("[9] tap: Debit / Date: 2025-04-10 / Amount: 250.00 / Ref: 778805 / Description: Rent share", screen);
-            screen = Phone.Type("9");
+            string screen = Tap(Phone.Type("1"), "| My accounts |", "| Last transactions |", "| Current account USD |");
+            Assert.Contains("tap: Debit / Date: 2025-04-10 / Amount: 250.00 / Ref: 778805 / Description: Rent share", screen);
+            screen = Tap(screen, "Rent share");
             Assert.Contains("ShowReciptPage", screen);
             Assert.Contains("item: Description: Rent share", screen);
             Assert.DoesNotContain("Fuel", screen);
@@ -119,11 +134,12 @@ namespace torreTec.Tests
         public void ChangeLanguageIsStoredAndTheNextSignInIsInArabic()
         {
             SignIn();
-            string screen = Phone.Type("1", "14", "8", "8", "9", "10", "yes");   // Requests and settings, Settings, Change language, Arabic, Go, confirm
+            string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Settings |", "| Change language |", "button: Arabic", "(GoButton_Clicked)");
+            screen = Phone.Type("yes");   // confirm
             Assert.Contains("Language changed to Arabic", screen);
             Assert.Equal("2", User("demo").LangId);
 
-            Phone.Type("yes", "3", "5", "yes");   // Home tab, log out
+            Phone.Type("yes", "back", "back", "3", "5", "yes");   // out of the settings pages opened modally, Home tab, log out
             Assert.Contains("tab: الخدمات", NoFingerprint(Phone.Type("6", "2=demo", "3=demo123", "6")));
         }
 
@@ -134,7 +150,7 @@ namespace torreTec.Tests
             Assert.Contains("web: http://127.0.0.1:5055/web/forgot.aspx", Phone.Type("6", "7"));
             Assert.Contains("web: http://127.0.0.1:5055/web/register.aspx", Phone.Type("back", "8"));
             NoFingerprint(Phone.Type("back", "2=demo", "3=demo123", "6"));
-            string screen = Phone.Type("1", "14", "9", "9");   // Requests and settings, Information, Terms and conditions (flag 10)
+            string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Information |", "| Terms and conditions |");   // flag 10
             Assert.Contains("WebViewPage", screen);
             Assert.Contains("web: http://127.0.0.1:5055/web/terms.aspx?ServiceID=", screen);
         }
@@ -160,19 +176,20 @@ namespace torreTec.Tests
             try
             {
                 SignIn();
-                string screen = Phone.Type("1", "14", "7", "7", "8=123456", "12=200", "14=Ali");   // Deposits, Cheque deposit: form 1
-                Assert.Contains("[16] tap: Take Photo", screen);
-                Assert.Contains("modal TakePhotoPage", Phone.Type("16"));
+                string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Deposits |", "| Cheque deposit |");
+                screen = Phone.Type("5=123456", "9=200", "11=Ali");   // form 1
+                Assert.Contains("[13] tap: Take Photo", screen);
+                Assert.Contains("modal TakePhotoPage", Phone.Type("13"));
                 screen = Phone.Type("3", "6");   // Take Photo, OK
                 Assert.Contains("FirstServiceParamaterPagae", screen);
                 Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(photo)), App.Base64);
 
-                screen = Phone.Type("17", "8=2", "10", "yes");   // Go, deposit to the EUR account, pay
+                screen = Phone.Type("14", "5=2", "7", "yes");   // Go, deposit to the EUR account, pay
                 Assert.Contains("Cheque deposited", screen);
                 Assert.Contains("Signature: received", screen);
                 Assert.Contains(Phone.Bank.Receipts.Values, r => r.Contains("image:" + App.Base64));
                 Assert.Equal(3400.00m, Balance("100200301"));
-                Assert.Contains("ShowImagePage", Phone.Type("14"));
+                Assert.Contains("ShowImagePage", Tap(screen, "tap: [(stream)]"));
             }
             finally
             {
@@ -212,19 +229,6 @@ namespace torreTec.Tests
             var fields = new ConvertResponse().ReceiptView("00,Cheque deposited#image:QUJD#Amount: 1500.00$$$$$0");
             Assert.Equal(new[] { "Cheque deposited", "Image:", "Amount: 1500.00" }, fields.Select(r => r.Responce));
             Assert.Equal("QUJD", fields[1].ImageBase64);
-        }
-
-        /// <summary>Saves pictures under the temp folder, as the head's file service does under the app's files.</summary>
-        class TempFileService : IFileService
-        {
-            public string SavePicture(string name, Stream data, string location = "temp")
-            {
-                string path = Path.Combine(Path.GetTempPath(), "torreTec-tests", location, name);
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                using (FileStream file = File.Create(path))
-                    data.CopyTo(file);
-                return path;
-            }
         }
     }
 }
