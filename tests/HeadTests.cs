@@ -12,7 +12,7 @@ namespace torreTec.Tests
         public void LogoutColoursTheStatusBarOfTheLoginPage()
         {
             Phone.Start();
-            Phone.Type("6", "2=demo", "3=demo123", "6", "no", "1", "11", "10");   // no fingerprint; Services > My accounts > Balances of all accounts
+            Phone.Type("8", "2=demo", "3=demo123", "6", "no", "1", "11", "10");   // no fingerprint; Services > My accounts > Balances of all accounts
             JavaHost.ClearJournal();
 
             string screen = Phone.Type("6", "yes");   // the header's Logout
@@ -27,7 +27,7 @@ namespace torreTec.Tests
             Phone.Start();
             JavaHost.ClearJournal();
 
-            Phone.Type("6", "2=omar", "3=omar123", "6");
+            Phone.Type("8", "2=omar", "3=omar123", "6");
 
             Assert.Contains("java: android/location/LocationManager.isProviderEnabled(Ljava/lang/String;)Z(\"gps\")", JavaHost.Journal);
             Assert.Contains("java: android/content/Intent.<init>(Ljava/lang/String;)V(\"android.settings.LOCATION_SOURCE_SETTINGS\")", JavaHost.Journal);
@@ -38,7 +38,7 @@ namespace torreTec.Tests
         public void PaidBillsReceiptPrintsOnThePosPrinterAndSharesAsASavedPicture()
         {
             Phone.Start();
-            string receipt = Phone.Type("6", "2=demo", "3=demo123", "6", "no", "1", "13", "7", "8=5001", "10=1", "11", "14", "yes");
+            string receipt = Phone.Type("8", "2=demo", "3=demo123", "6", "no", "1", "13", "7", "8=5001", "10=1", "11", "14", "yes");
             Assert.Contains("ServiceReciptPage", receipt);
             JavaHost.ClearJournal();
 

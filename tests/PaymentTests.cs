@@ -17,7 +17,7 @@ namespace torreTec.Tests
         static string SignIn()
         {
             Phone.Start();
-            return NoFingerprint(Phone.Type("6", "2=demo", "3=demo123", "6"));
+            return NoFingerprint(Phone.Type("8", "2=demo", "3=demo123", "6"));
         }
 
         /// <summary>The number of the first element whose line holds the text.</summary>
@@ -140,14 +140,14 @@ namespace torreTec.Tests
             Assert.Equal("2", User("demo").LangId);
 
             Phone.Type("yes", "back", "back", "3", "5", "yes");   // out of the settings pages opened modally, Home tab, log out
-            Assert.Contains("tab: الخدمات", NoFingerprint(Phone.Type("6", "2=demo", "3=demo123", "6")));
+            Assert.Contains("tab: الخدمات", NoFingerprint(Phone.Type("8", "2=demo", "3=demo123", "6")));
         }
 
         [Fact]
         public void WebServicesAndLoginLinksOpenTheirPages()
         {
             Phone.Start();
-            Assert.Contains("web: http://127.0.0.1:5055/web/forgot.aspx", Phone.Type("6", "7"));
+            Assert.Contains("web: http://127.0.0.1:5055/web/forgot.aspx", Phone.Type("8", "7"));
             Assert.Contains("web: http://127.0.0.1:5055/web/register.aspx", Phone.Type("back", "8"));
             NoFingerprint(Phone.Type("back", "2=demo", "3=demo123", "6"));
             string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Information |", "| Terms and conditions |");   // flag 10
@@ -159,7 +159,7 @@ namespace torreTec.Tests
         public void PaymentIsFollowedByALocationReportWhenTheServerAsks()
         {
             Phone.Start();
-            string screen = NoFingerprint(Phone.Type("6", "2=omar", "3=omar123", "6", "3"));   // connectSP asks omar for location reports; Menu on his landing page
+            string screen = NoFingerprint(Phone.Type("8", "2=omar", "3=omar123", "6", "3"));   // connectSP asks omar for location reports; Menu on his landing page
             screen = Phone.Type(Number(screen, "| Transfers |"));   // the accounts above the menu are as many as the last dashboard showed
             screen = Phone.Type("4", "5=100200300", "7", "5=1", "7=10", "10", "yes");   // Transfer to an account, beneficiary, Go, pay
             Assert.Contains("To account: 100200300 Demo User", screen);

@@ -21,7 +21,7 @@ namespace torreTec.Tests
             Phone.Start();
             Helpers.Settings.ShowDilogFingerprint = false;
             before?.Invoke(Phone.Bank.Data);
-            return Phone.Type("6", "2=demo", "3=demo123", "6");
+            return Phone.Type("8", "2=demo", "3=demo123", "6");
         }
 
         // The number of the first element whose line holds the text, as the person reading the screen finds it.

@@ -45,10 +45,12 @@ namespace torreTec.Tests
         [Fact]
         public void HomePageMenuOpensWebPagesAndSignIn()
         {
-            Assert.Contains("[8] item: [forw.png] | أسعار الصرف", Start());
-            Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx", Phone.Type("8"));
-            Assert.Contains("web: http://127.0.0.1:5055/map/map.aspx", Phone.Type("back", "7"));
-            Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "6"));
+            Assert.Contains("[10] item: [forw.png] | أسعار الصرف", Start());
+            Assert.Contains("[10] item: [rates.png] | Exchange rates", Phone.Type("6"));   // the language toggle
+            Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx", Phone.Type("10"));
+            Assert.Contains("web: http://127.0.0.1:5055/map/map.aspx", Phone.Type("back", "9"));
+            Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "8"));
+            Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "7", "2"));   // Sign In, then LoginPageMaster's
         }
 
         [Fact]
@@ -105,7 +107,7 @@ namespace torreTec.Tests
         {
             Start();
 
-            Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", Phone.Type("6", "2=demo", "3=demo123", "6"));
+            Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", Phone.Type("8", "2=demo", "3=demo123", "6"));
             Phone.Type("no");   // no fingerprint sign-in
         }
 
@@ -114,7 +116,7 @@ namespace torreTec.Tests
         {
             Start();
 
-            Assert.Contains("-- alert: ادخل اسم المستخدم", Phone.Type("6", "6"));
+            Assert.Contains("-- alert: ادخل اسم المستخدم", Phone.Type("8", "6"));
             Assert.Contains("-- alert: ادخل كلمة المرور", Phone.Type("yes", "2=demo", "6"));
             Assert.Contains("-- alert: Invalid user name or password", Phone.Type("yes", "3=demo12", "6"));
             Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("yes"));
@@ -125,7 +127,7 @@ namespace torreTec.Tests
         {
             Start();
 
-            string screen = Phone.Type("6", "2=sara", "3=old12345", "6");
+            string screen = Phone.Type("8", "2=sara", "3=old12345", "6");
             Assert.Contains("=== modal SecondInputParameters", screen);
             Assert.Contains("label: كلمة المرور الجديدة", screen);
             Phone.Type("3=old12345", "5=newpass1", "7=newpass1", "8", "yes");
@@ -144,7 +146,7 @@ namespace torreTec.Tests
             Start();
 
             // omar's connectSP reply asks for his location at sign-in, GetAdditionalData for a landing page.
-            string screen = Phone.Type("6", "2=omar", "3=omar123", "6");
+            string screen = Phone.Type("8", "2=omar", "3=omar123", "6");
             Assert.Matches(@"web: http://127\.0\.0\.1:5055/web/welcome\.aspx\?ServiceID=1031&Username=omar&Password=[0-9$]+&CustomerID=1003&AccountID=0&LangID=1\n", screen);
             Assert.StartsWith("33.31 44.36 login", Phone.Bank.Data.Users.Find(u => u.UserName == "omar").Location);
             Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Number(screen, "Logout")));
@@ -160,7 +162,7 @@ namespace torreTec.Tests
         public void WelcomePageOpensTheMainMenuAndLogsOutWhenTheSessionRanOut()
         {
             Start();
-            Phone.Type("6", "2=demo", "3=demo123", "6", "no");
+            Phone.Type("8", "2=demo", "3=demo123", "6", "no");
             string reply = Phone.Bank.Login(new Dictionary<string, string> { ["username"] = "demo", ["password"] = "demo123", ["PasswordEncrypted"] = "0" });
             string[] account = { "demo", "demo123", "1", "1001", "1", null, null, null, null, null, null, null, null, null, null };
 
@@ -185,7 +187,7 @@ namespace torreTec.Tests
         {
             Plugin.Fingerprint.CrossFingerprint.AskPerson = Screen.AskYesNo;
             Start();
-            Phone.Type("6", "2=demo", "3=demo123", "6", "yes");   // the dashboard offers fingerprint sign-in
+            Phone.Type("8", "2=demo", "3=demo123", "6", "yes");   // the dashboard offers fingerprint sign-in
 
             string screen = Show(() => Bare(new HomePageWithSignIn(2)));
             Assert.Contains("-- question: torreTec: تسجيل الدخول بالبصمة (yes/no)", screen);
