@@ -191,13 +191,13 @@ namespace Xamarin.Forms.Platform.Android
 
         static string Execute(string command)
         {
+            if (command == "")
+                return null;
             Dialog dialog;
             lock (gate)
                 dialog = dialogs.LastOrDefault();
             if (dialog != null)
                 return dialog.Answer(command) ? null : "answer the dialog first: " + dialog.Text[0];
-            if (command == "")
-                return null;
             if (command == "back")
                 return Back();
             int equals = command.IndexOf('=');
