@@ -20,17 +20,6 @@ namespace torreTec.Tests
             return NoFingerprint(Phone.Type("8", "2=demo", "3=demo123", "6"));
         }
 
-        /// <summary>The number of the first element whose line holds the text.</summary>
-        static string Number(string screen, string text) => screen.Split('\n').First(l => l.Contains(text)).Split(']')[0].TrimStart('[');
-
-        /// <summary>Taps, one after another, the first element whose line holds each text.</summary>
-        static string Tap(string screen, params string[] texts)
-        {
-            foreach (string text in texts)
-                screen = Phone.Type(Number(screen, text));
-            return screen;
-        }
-
         /// <summary>The main menu asks whether to sign in with the fingerprint, unless a closed session's page answered it already.</summary>
         static string NoFingerprint(string screen) => screen.Contains("fingerprint next time?") ? Phone.Type("no") : screen;
 
@@ -91,9 +80,9 @@ namespace torreTec.Tests
         public void PrepaidElectricityForTheMeterPickedEndsOnItsReceipt()
         {
             SignIn();
-            string screen = Tap(Phone.Type("1"), "| Payments |", "| Prepaid electricity |", "| Current account USD |", "| Shop meter |");
+            string screen = Phone.Tap(Phone.Type("1"), "| Payments |", "| Prepaid electricity |", "| Current account USD |", "| Shop meter |");
             Assert.Contains("=== modal NavigationPage > SecondInputParameters", screen);   // opened modally from the meters, on a stack of its own
-            screen = Phone.Type("5=30", Number(screen, "(GoButton_Clicked)"), "yes");
+            screen = Phone.Type("5=30", Phone.Number(screen, "(GoButton_Clicked)"), "yes");
             Assert.Contains("=== modal NavigationPage > ReceiptPage", screen);
             Assert.Contains("Meter: MTR-0002 Shop meter", screen);
             Assert.Equal(1470.00m, Balance("100200300"));
@@ -122,9 +111,9 @@ namespace torreTec.Tests
         public void TappedTransactionRowOpensItsOwnReceipt()
         {
             SignIn();
-            string screen = Tap(Phone.Type("1"), "| My accounts |", "| Last transactions |", "| Current account USD |");
+            string screen = Phone.Tap(Phone.Type("1"), "| My accounts |", "| Last transactions |", "| Current account USD |");
             Assert.Contains("tap: Debit / Date: 2025-04-10 / Amount: 250.00 / Ref: 778805 / Description: Rent share", screen);
-            screen = Tap(screen, "Rent share");
+            screen = Phone.Tap(screen, "Rent share");
             Assert.Contains("ShowReciptPage", screen);
             Assert.Contains("item: Description: Rent share", screen);
             Assert.DoesNotContain("Fuel", screen);
@@ -134,7 +123,7 @@ namespace torreTec.Tests
         public void ChangeLanguageIsStoredAndTheNextSignInIsInArabic()
         {
             SignIn();
-            string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Settings |", "| Change language |", "button: Arabic", "(GoButton_Clicked)");
+            string screen = Phone.Tap(Phone.Type("1"), "| Requests and settings |", "| Settings |", "| Change language |", "button: Arabic", "(GoButton_Clicked)");
             screen = Phone.Type("yes");   // confirm
             Assert.Contains("Language changed to Arabic", screen);
             Assert.Equal("2", User("demo").LangId);
@@ -150,7 +139,7 @@ namespace torreTec.Tests
             Assert.Contains("web: http://127.0.0.1:5055/web/forgot.aspx", Phone.Type("8", "7"));
             Assert.Contains("web: http://127.0.0.1:5055/web/register.aspx", Phone.Type("back", "8"));
             NoFingerprint(Phone.Type("back", "2=demo", "3=demo123", "6"));
-            string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Information |", "| Terms and conditions |");   // flag 10
+            string screen = Phone.Tap(Phone.Type("1"), "| Requests and settings |", "| Information |", "| Terms and conditions |");   // flag 10
             Assert.Contains("WebViewPage", screen);
             Assert.Contains("web: http://127.0.0.1:5055/web/terms.aspx?ServiceID=", screen);
         }
@@ -160,7 +149,7 @@ namespace torreTec.Tests
         {
             Phone.Start();
             string screen = NoFingerprint(Phone.Type("8", "2=omar", "3=omar123", "6", "3"));   // connectSP asks omar for location reports; Menu on his landing page
-            screen = Phone.Type(Number(screen, "| Transfers |"));   // the accounts above the menu are as many as the last dashboard showed
+            screen = Phone.Type(Phone.Number(screen, "| Transfers |"));   // the accounts above the menu are as many as the last dashboard showed
             screen = Phone.Type("4", "5=100200300", "7", "5=1", "7=10", "10", "yes");   // Transfer to an account, beneficiary, Go, pay
             Assert.Contains("To account: 100200300 Demo User", screen);
             Assert.Contains(" transaction ", User("omar").Location);
@@ -176,7 +165,7 @@ namespace torreTec.Tests
             try
             {
                 SignIn();
-                string screen = Tap(Phone.Type("1"), "| Requests and settings |", "| Deposits |", "| Cheque deposit |");
+                string screen = Phone.Tap(Phone.Type("1"), "| Requests and settings |", "| Deposits |", "| Cheque deposit |");
                 screen = Phone.Type("5=123456", "9=200", "11=Ali");   // form 1
                 Assert.Contains("[13] tap: Take Photo", screen);
                 Assert.Contains("modal TakePhotoPage", Phone.Type("13"));
@@ -189,7 +178,7 @@ namespace torreTec.Tests
                 Assert.Contains("Signature: received", screen);
                 Assert.Contains(Phone.Bank.Receipts.Values, r => r.Contains("image:" + App.Base64));
                 Assert.Equal(3400.00m, Balance("100200301"));
-                Assert.Contains("ShowImagePage", Tap(screen, "tap: [(stream)]"));
+                Assert.Contains("ShowImagePage", Phone.Tap(screen, "tap: [(stream)]"));
             }
             finally
             {

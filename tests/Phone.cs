@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Android.App;
 using torreTec.Droid;
+using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
@@ -40,6 +42,29 @@ namespace torreTec.Tests
             foreach (string command in commands)
                 screen = Screen.Enter(command);
             return screen;
+        }
+
+        // The number of the first element whose line holds the text, as the person reading the screen finds it.
+        public static string Number(string screen, string text)
+        {
+            Match line = Regex.Match(screen, @"^\[(\d+)\] .*" + Regex.Escape(text), RegexOptions.Multiline);
+            Assert.True(line.Success, "no \"" + text + "\" on the screen:" + screen);
+            return line.Groups[1].Value;
+        }
+
+        // Taps, one after another, the first element whose line holds each text.
+        public static string Tap(string screen, params string[] texts)
+        {
+            foreach (string text in texts)
+                screen = Screen.Enter(Number(screen, text));
+            return screen;
+        }
+
+        // Work the app's own code does on its UI thread (a new main page, a message), then the screen that follows.
+        public static string OnUiThread(Action work)
+        {
+            Device.BeginInvokeOnMainThread(work);
+            return Screen.Enter("");
         }
 
         public static ErpServer.Bank Bank => server.Bank;

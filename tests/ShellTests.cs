@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Microcharts.Forms;
 using torreTec.AltViews;
 using torreTec.ViewModel;
@@ -24,22 +23,6 @@ namespace torreTec.Tests
             return Phone.Type("8", "2=demo", "3=demo123", "6");
         }
 
-        // The number of the first element whose line holds the text, as the person reading the screen finds it.
-        static string At(string screen, string text)
-        {
-            Match line = Regex.Match(screen, @"^\[(\d+)\] .*" + Regex.Escape(text), RegexOptions.Multiline);
-            Assert.True(line.Success, "no \"" + text + "\" on the screen:" + screen);
-            return line.Groups[1].Value;
-        }
-
-        static string Tap(string screen, string text) => Phone.Type(At(screen, text));
-
-        static string OnUiThread(Action work)
-        {
-            Device.BeginInvokeOnMainThread(work);
-            return Phone.Type("");
-        }
-
         [Fact]
         public void TabbedShellHomeShowsBalancesLastTransactionsWithChartMostUsedAndLogout()
         {
@@ -57,14 +40,14 @@ namespace torreTec.Tests
             var home = (DashBoardPage)((NavigationPage)((TabbedPage)Application.Current.MainPage).CurrentPage).CurrentPage;
             Assert.Equal(new float?[] { 60, 45, 75, 250, 120 }, home.FindByName<ChartView>("charts1").Chart.Entries.Select(e => e.Value));
 
-            screen = Tap(screen, "Most Services Used");
+            screen = Phone.Tap(screen, "Most Services Used");
             Assert.Contains("[newrequests.png] | Requests and settings", screen);
-            screen = Tap(screen, "[newtransfer.png] | Transfers");
+            screen = Phone.Tap(screen, "[newtransfer.png] | Transfers");
             Assert.Contains("=== MainTabbedPage > NavigationPage > SubMenuPage", screen);
             Assert.Contains("item: [qr.png] | Pay a merchant by QR", screen);
 
             screen = Phone.Type("back");
-            screen = Tap(screen, "(TapGestureRecognizer_Tapped)");
+            screen = Phone.Tap(screen, "(TapGestureRecognizer_Tapped)");
             Assert.Contains("-- alert: Note: Are Sure you Want Exit?", screen);
             screen = Phone.Type("yes");
             Assert.Contains("=== NavigationPage > HomePage", screen);
@@ -75,20 +58,20 @@ namespace torreTec.Tests
         {
             SignIn();
             // As LoginModelView does when config MainMenuWithMasterDetails is 1.
-            string screen = OnUiThread(() => Application.Current.MainPage = new MainPageCS(App.AccountInfo, false));
+            string screen = Phone.OnUiThread(() => Application.Current.MainPage = new MainPageCS(App.AccountInfo, false));
             Assert.Contains("=== MainPageCS > NavigationPage > MainMenuPage", screen);
 
-            screen = OnUiThread(() => MessagingCenter.Send(EventArgs.Empty, "OpenMenu"));
+            screen = Phone.OnUiThread(() => MessagingCenter.Send(EventArgs.Empty, "OpenMenu"));
             Assert.Contains("=== MainPageCS > MasterPageCS", screen);
             Assert.Matches(@"group: My accounts\s+\S+ item: \[balance.png\] \| Balance inquiry", screen);
             Assert.Matches(@"group: Payments\s+\S+ item: \[bill.png\] \| Bill payment", screen);
             Assert.DoesNotContain("Balances of all accounts", screen);
 
             // Flags 01000101000: the first form, then the second form pushed above it.
-            screen = Tap(screen, "Transfer to an account");
+            screen = Phone.Tap(screen, "Transfer to an account");
             Assert.Contains("=== modal NavigationPage > FirstServiceParamaterPagae", screen);
-            screen = Phone.Type(At(screen, "entry: (Beneficiary account number)") + "=100200301");
-            screen = Tap(screen, "(GoButton_Clicked)");
+            screen = Phone.Type(Phone.Number(screen, "entry: (Beneficiary account number)") + "=100200301");
+            screen = Phone.Tap(screen, "(GoButton_Clicked)");
             Assert.Contains("=== modal NavigationPage > SecondInputParameters", screen);
             Assert.Contains("entry: (Enter the amount)", screen);
         }
@@ -98,11 +81,11 @@ namespace torreTec.Tests
         {
             string screen = SignIn();
 
-            screen = Tap(Phone.Type("1"), "Requests and settings");
+            screen = Phone.Tap(Phone.Type("1"), "Requests and settings");
             Assert.Contains("=== MainTabbedPage > NavigationPage > ServicesAccountsPage", screen);
-            screen = Tap(screen, "Information");
+            screen = Phone.Tap(screen, "Information");
             Assert.Contains("=== modal NavigationPage > SubMenuPage", screen);
-            screen = Tap(screen, "Exchange rates");
+            screen = Phone.Tap(screen, "Exchange rates");
             Assert.Contains("=== modal NavigationPage > WebViewPage", screen);
             Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx?ServiceID=1032&Username=demo&CustomerID=1001&AccountID=", screen);
         }
@@ -111,17 +94,17 @@ namespace torreTec.Tests
         public void PickingAnAccountGivesItsBalanceAndTheSeparateInquiryGivesThemAll()
         {
             SignIn();
-            string screen = Tap(Phone.Type("1"), "My accounts");
+            string screen = Phone.Tap(Phone.Type("1"), "My accounts");
 
-            screen = Tap(screen, "Balance inquiry");
+            screen = Phone.Tap(screen, "Balance inquiry");
             Assert.Contains("=== MainTabbedPage > NavigationPage > AcountPage", screen);
             Assert.Contains("item: [account.png] | Salary account USD", screen);
-            screen = Tap(screen, "Savings account EUR");
+            screen = Phone.Tap(screen, "Savings account EUR");
             Assert.Contains("=== modal NavigationPage > ReceiptPage", screen);
             Assert.Contains("label: Balance: 3200.00 EUR", screen);
             Assert.Contains("label: Account: 100200301 Savings account EUR", screen);
 
-            screen = Tap(Phone.Type("back", "back"), "Balances of all accounts");
+            screen = Phone.Tap(Phone.Type("back", "back"), "Balances of all accounts");
             Assert.Contains("=== MainTabbedPage > NavigationPage > BalanceInqueryPage", screen);
             Assert.Contains("item: [money] | Demo User | 100200300 | 1500.00", screen);
             Assert.Contains("item: [money] | Demo User | 100200302 | 850.50", screen);
@@ -138,16 +121,16 @@ namespace torreTec.Tests
             int movements = Phone.Bank.Data.Transactions.Count;
 
             // Account (3) before the first form (1) on the menu; then the first form alone, nothing paid.
-            screen = Tap(Tap(Phone.Type("2"), "Transfer to an account"), "Current account USD");
+            screen = Phone.Tap(Phone.Tap(Phone.Type("2"), "Transfer to an account"), "Current account USD");
             Assert.Contains("=== modal NavigationPage > FirstServiceParamaterPagae", screen);
             Assert.DoesNotContain("Loading", screen);
             // Meter (0) before the second form (5) and the payment (7): no payment request after it.
-            screen = Tap(Tap(Tap(Phone.Type("back", "back", "1"), "Payments"), "Prepaid electricity"), "Current account USD");
+            screen = Phone.Tap(Phone.Tap(Phone.Tap(Phone.Type("back", "back", "1"), "Payments"), "Prepaid electricity"), "Current account USD");
             Assert.Contains("=== modal NavigationPage > ServicesAccountsPage", screen);
             Assert.DoesNotContain("-- alert", screen);
             Assert.Contains("item: [meter.png] | Shop meter", screen);
             // The payment (7) alone: its receipt at once.
-            screen = Tap(Tap(Phone.Type("back", "back", "back", "1"), "My accounts"), "Last transactions");
+            screen = Phone.Tap(Phone.Tap(Phone.Type("back", "back", "back", "1"), "My accounts"), "Last transactions");
             Assert.Contains("=== MainTabbedPage > NavigationPage > ReceiptPage", screen);
             Assert.Contains("Internet", screen);
             Assert.Equal(movements, Phone.Bank.Data.Transactions.Count);
@@ -182,7 +165,7 @@ namespace torreTec.Tests
             screen = Phone.Type("yes");
             Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", screen);
 
-            screen = Tap(Tap(Phone.Type("1"), "My accounts"), "Balance inquiry");
+            screen = Phone.Tap(Phone.Tap(Phone.Type("1"), "My accounts"), "Balance inquiry");
             Assert.Contains("=== MainTabbedPage > NavigationPage > AcountPage", screen);
             Assert.Contains("-- alert: You have no accounts", screen);
             screen = Phone.Type("yes");

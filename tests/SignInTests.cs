@@ -23,18 +23,7 @@ namespace torreTec.Tests
         }
 
         // Shows a page the way the app's own code replaces its main page.
-        static string Show(Func<Page> page)
-        {
-            Device.BeginInvokeOnMainThread(() => Application.Current.MainPage = page());
-            return Phone.Type("");
-        }
-
-        // The number of the element whose line ends with the text.
-        static string Number(string screen, string text)
-        {
-            string line = screen.Split('\n').First(l => l.TrimEnd().EndsWith(text));
-            return line.Substring(1, line.IndexOf(']') - 1);
-        }
+        static string Show(Func<Page> page) => Phone.OnUiThread(() => Application.Current.MainPage = page());
 
         static NavigationPage Bare(Page page)
         {
@@ -80,7 +69,7 @@ namespace torreTec.Tests
             string screen = Show(() => Bare(new HomePage(2, false)));
             Assert.Contains(message, screen);
             Phone.Bank.Data.Home = home;
-            screen = Phone.Type(Number(screen, "button: إعادة تحميل"));
+            screen = Phone.Type(Phone.Number(screen, "button: إعادة تحميل"));
             Assert.Contains("item: [forw.png] | الفروع", screen);
             Assert.DoesNotContain("إعادة تحميل", screen);
 
@@ -88,7 +77,7 @@ namespace torreTec.Tests
             screen = Show(() => Bare(new HomePageWithSignIn(2)));
             Assert.Contains(message, screen);
             Phone.Bank.Data.Home = home;
-            screen = Phone.Type(Number(screen, "button: Reload"));
+            screen = Phone.Type(Phone.Number(screen, "button: Reload"));
             Assert.Contains("item: [forw.png] | الفروع", screen);
             Assert.DoesNotContain("Reload", screen);
         }
@@ -149,13 +138,13 @@ namespace torreTec.Tests
             string screen = Phone.Type("8", "2=omar", "3=omar123", "6");
             Assert.Matches(@"web: http://127\.0\.0\.1:5055/web/welcome\.aspx\?ServiceID=1031&Username=omar&Password=[0-9$]+&CustomerID=1003&AccountID=0&LangID=1\n", screen);
             Assert.StartsWith("33.31 44.36 login", Phone.Bank.Data.Users.Find(u => u.UserName == "omar").Location);
-            Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Number(screen, "Logout")));
+            Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Phone.Number(screen, "Logout")));
             Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
 
             // The sign-in page now speaks omar's language (English), its alerts too.
             Assert.Contains("-- alert: Invalid user name or password (yes/no = OK)", Phone.Type("2=omar", "3=omar12", "6"));
             screen = Phone.Type("yes", "3=omar123", "6");
-            Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Number(screen, "Menu | [menu.png]"), "no"));
+            Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Phone.Number(screen, "Menu | [menu.png]"), "no"));
         }
 
         [Fact]
@@ -169,16 +158,16 @@ namespace torreTec.Tests
             // LoginModelView opens it this way when config loginInfo is not 0.
             string screen = Show(() => Bare(new WelcomePage(reply, account)));
             Assert.Contains("item: [user.png] | Demo User", screen);
-            Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Number(screen, "Menu | [menu.png]")));
+            Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Phone.Number(screen, "Menu | [menu.png]")));
 
             screen = Show(() => Bare(new WelcomePage(reply, account)));
-            Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Number(screen, "Logout | [logout.png]")));
+            Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Phone.Number(screen, "Logout | [logout.png]")));
             Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
 
             screen = Show(() => Bare(new WelcomePage(reply, account)));
             App.SesstionNow = (DateTime.Now.Minute + 60 - App.SesstionTime - 1) % 60;
             // Both the welcome page and the main menu it opens check the session.
-            Assert.Contains("-- alert: Session Timeout: Sorry .. your session has timeout", Phone.Type(Number(screen, "Menu | [menu.png]")));
+            Assert.Contains("-- alert: Session Timeout: Sorry .. your session has timeout", Phone.Type(Phone.Number(screen, "Menu | [menu.png]")));
             Assert.Contains("=== LoginPage_alt\n[1] image: Barakalogo.png", Phone.Type("yes", "yes").Replace("\r", ""));
         }
 
