@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.OS;
@@ -50,12 +49,9 @@ namespace torreTec.Tests
         static string Ctx(Activity context) => "android/app/Activity@" + context.Handle;
 
         /// <summary>The binder the OS hands over when the device service is bound.</summary>
-        static IBinder ServiceBinder() => Java.Lang.Object.GetObject<IBinder>(new Java.Lang.Object().Handle, JniHandleOwnership.DoNotTransfer);
+        static IBinder ServiceBinder() => new Java.Lang.Object().JavaCast<IBinder>();
 
         static IServiceManager Service() => ServiceManagerStub.AsInterface(ServiceBinder());
-
-        static T Cast<T>(IBinder binder) where T : class, IJavaObject =>
-            Java.Lang.Object.GetObject<T>(binder.Handle, JniHandleOwnership.DoNotTransfer);
 
         [Fact]
         public void Printer_prints_a_line()
@@ -65,6 +61,22 @@ namespace torreTec.Tests
             Assert.Equal(1, printer.PrintStr("Total 12.50"));
             Sent($"com/galraren/library/smartpos/printer/Printer.getInstance(Landroid/content/Context;)Lcom/galraren/library/smartpos/printer/Printer;({Ctx(context)})");
             Sent("com/galraren/library/smartpos/printer/Printer.printStr(Ljava/lang/String;)I(\"Total 12.50\")");
+        }
+
+        class PrintDone : Java.Lang.Object, IOnPrinterCallback
+        {
+            public int Error;
+            public void OnError(int p0) => Error = p0;
+            public void OnSuccess() { }
+        }
+
+        [Fact]
+        public void Printer_calls_its_callback_back()
+        {
+            var done = new PrintDone();
+            Printer.GetInstance(context).Print(done);
+            JavaHost.CallBack(done, "onError.(I)V", -4);
+            Assert.Equal(-4, done.Error);
         }
 
         [Fact]
@@ -87,19 +99,18 @@ namespace torreTec.Tests
         [Fact]
         public void Nfc_reader_tells_whether_a_card_is_there()
         {
-            JavaHost.Answer("com/galraren/apiservice/aidl/nfcreader/INfcReader$Stub", "isExist", true);
-            INfcReader nfc = NfcReaderStub.AsInterface(Service().NfcReader);
-            Assert.True(nfc.IsExist);
+            JavaHost.Answer("com/galraren/apiservice/aidl/nfcreader/INfcReader", "isExist", true);
+            Assert.True(NfcReaderStub.AsInterface(Service().NfcReader).IsExist);
             Sent("com/galraren/apiservice/aidl/IServiceManager.getNfcReader()Landroid/os/IBinder;()");
-            Sent("com/galraren/apiservice/aidl/nfcreader/INfcReader$Stub.isExist()Z()");
+            Sent("com/galraren/apiservice/aidl/nfcreader/INfcReader.isExist()Z()");
         }
 
         [Fact]
         public void Psam_reader_closes_a_slot()
         {
-            JavaHost.Answer("com/galraren/apiservice/aidl/psamreader/IPsamReader$Default", "close", -3);
-            Assert.Equal(-3, Cast<IPsamReader>(Service().PsamReader).Close(2));
-            Sent("com/galraren/apiservice/aidl/psamreader/IPsamReader$Default.close(I)I(2)");
+            JavaHost.Answer("com/galraren/apiservice/aidl/psamreader/IPsamReader", "close", -3);
+            Assert.Equal(-3, Service().PsamReader.JavaCast<IPsamReader>().Close(2));
+            Sent("com/galraren/apiservice/aidl/psamreader/IPsamReader.close(I)I(2)");
         }
 
         [Fact]
@@ -113,10 +124,9 @@ namespace torreTec.Tests
         [Fact]
         public void Emv_reads_card_data()
         {
-            JavaHost.Answer("com/galraren/apiservice/aidl/emv/IEMV$Stub", "getCardData", "6212345678901234");
-            IEMV emv = Cast<IEMV>(Service().Emv);
-            Assert.Equal("6212345678901234", emv.GetCardData("5A"));
-            Sent("com/galraren/apiservice/aidl/emv/IEMV$Stub.getCardData(Ljava/lang/String;)Ljava/lang/String;(\"5A\")");
+            JavaHost.Answer("com/galraren/apiservice/aidl/emv/IEMV", "getCardData", "6212345678901234");
+            Assert.Equal("6212345678901234", Service().Emv.JavaCast<IEMV>().GetCardData("5A"));
+            Sent("com/galraren/apiservice/aidl/emv/IEMV.getCardData(Ljava/lang/String;)Ljava/lang/String;(\"5A\")");
         }
 
         [Fact]
@@ -132,8 +142,7 @@ namespace torreTec.Tests
         public void Key_manager_retrieves_the_tr31_key_info()
         {
             JavaHost.Answer("com/galraren/apiservice/aidl/keymanager/IKeyManager", "retrieveTr31KeyInfo", new Dictionary<string, string> { ["1"] = "K0TB00E0000" });
-            var info = Cast<IKeyManager>(Service().KeyManager).RetrieveTr31KeyInfo();
-            Assert.Equal("K0TB00E0000", info["1"]);
+            Assert.Equal("K0TB00E0000", Service().KeyManager.JavaCast<IKeyManager>().RetrieveTr31KeyInfo()["1"]);
             Sent("com/galraren/apiservice/aidl/keymanager/IKeyManager.retrieveTr31KeyInfo()Ljava/util/Map;()");
         }
 
@@ -141,7 +150,7 @@ namespace torreTec.Tests
         public void Crypto_hashes_data()
         {
             JavaHost.Answer("com/galraren/apiservice/aidl/crypto/ICrypto", "hashData", 16);
-            Assert.Equal(16, Cast<ICrypto>(Service().Crypto).HashData(1, new byte[] { 0x31, 0x32 }, 2, null));
+            Assert.Equal(16, Service().Crypto.JavaCast<ICrypto>().HashData(1, new byte[] { 0x31, 0x32 }, 2, null));
             Sent("com/galraren/apiservice/aidl/crypto/ICrypto.hashData(I[BILcom/galraren/apiservice/aidl/data/BytesValue;)I(1, [31 32], 2, null)");
         }
 
@@ -149,8 +158,7 @@ namespace torreTec.Tests
         public void Led_lights_the_green_one()
         {
             JavaHost.Answer("com/galraren/apiservice/aidl/led/ILED", "ledControl", 1);
-            ILED led = LEDStub.AsInterface(Service().Led);
-            Assert.Equal(1, led.LedControl(LedIndex.LedGreen));
+            Assert.Equal(1, LEDStub.AsInterface(Service().Led).LedControl(LedIndex.LedGreen));
             Sent("com/galraren/apiservice/aidl/led/ILED.ledControl(I)I(4)");
         }
 
@@ -181,8 +189,8 @@ namespace torreTec.Tests
         [Fact]
         public void Device_gives_its_serial_number()
         {
-            JavaHost.Answer("com/galraren/library/smartpos/device/Device", "getSerialNumber", "N86000123");
-            Assert.Equal("N86000123", Device.GetInstance(context).SerialNumber);
+            JavaHost.Answer("com/galraren/library/smartpos/device/Device", "getSerialNumber", "SN0001");
+            Assert.Equal("SN0001", Device.GetInstance(context).SerialNumber);
             Sent("com/galraren/library/smartpos/device/Device.getSerialNumber()Ljava/lang/String;()");
         }
 
@@ -191,8 +199,7 @@ namespace torreTec.Tests
         {
             JavaHost.Answer("com/galraren/apiservice/aidl/IServiceManager", "getVersion", "2.1.0");
             var binder = ServiceBinder();
-            IServiceManager service = ServiceManagerStub.AsInterface(binder);
-            Assert.Equal("2.1.0", service.Version);
+            Assert.Equal("2.1.0", ServiceManagerStub.AsInterface(binder).Version);
             Sent($"com/galraren/apiservice/aidl/IServiceManager$Stub.asInterface(Landroid/os/IBinder;)Lcom/galraren/apiservice/aidl/IServiceManager;(java/lang/Object@{binder.Handle})");
             Sent("com/galraren/apiservice/aidl/IServiceManager.getVersion()Ljava/lang/String;()");
         }
@@ -201,18 +208,16 @@ namespace torreTec.Tests
         public void System_manager_gives_the_imei()
         {
             JavaHost.Answer("com/galraren/apiservice/aidl/systemmanager/ISystemManager$Stub", "getIMEI", "860000000000001");
-            var systemManager = Cast<SystemManagerStub>(Service().SystemManager);
-            Assert.Equal("860000000000001", systemManager.GetIMEI(0));
+            Assert.Equal("860000000000001", Service().SystemManager.JavaCast<SystemManagerStub>().GetIMEI(0));
             Sent("com/galraren/apiservice/aidl/systemmanager/ISystemManager$Stub.getIMEI(I)Ljava/lang/String;(0)");
         }
 
         [Fact]
         public void Produce_test_runs_a_test()
         {
-            JavaHost.Answer("com/galraren/apiservice/aidl/producetest/IProduceTest$Default", "test", 9);
-            IProduceTest produceTest = ProduceTestStub.AsInterface(Service().ProduceTest);
-            Assert.Equal(9, produceTest.Test(1, new byte[] { 0xAA }, 1, new byte[2], new int[1]));
-            Sent("com/galraren/apiservice/aidl/producetest/IProduceTest$Default.test(I[BI[B[I)I(1, [AA], 1, [00 00], [0])");
+            JavaHost.Answer("com/galraren/apiservice/aidl/producetest/IProduceTest", "test", 9);
+            Assert.Equal(9, ProduceTestStub.AsInterface(Service().ProduceTest).Test(1, new byte[] { 0xAA }, 1, new byte[2], new int[1]));
+            Sent("com/galraren/apiservice/aidl/producetest/IProduceTest.test(I[BI[B[I)I(1, [AA], 1, [00 00], [0])");
         }
 
         [Fact]

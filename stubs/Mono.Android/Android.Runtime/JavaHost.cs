@@ -15,7 +15,8 @@ namespace Android.Runtime
     /// Each call into Java (constructor, method, field) is written as one journal line
     /// <c>java: class.nameSignature(arguments)</c> and answered plainly: 0, false, nothing; a constructor, or a
     /// call whose signature returns an object, gives a new object of that class (a String is "", an array is
-    /// empty, a map or list has no entries). Answer(...) sets another answer for one class and method.
+    /// empty, a map or list has no entries). Answer(...) sets another answer for one class and method; CallBack(...)
+    /// is Java calling a managed implementation of a Java interface.
     /// </summary>
     public static class JavaHost
     {
@@ -70,6 +71,23 @@ namespace Android.Runtime
         public static void ClearAnswers()
         {
             lock (gate) answers.Clear();
+        }
+
+        /// <summary>
+        /// Java calling <paramref name="method"/> ("name.signature", e.g. "onError.(I)V") on the Java object of
+        /// <paramref name="peer"/>, a managed implementation of a Java interface: as the runtime does, through the handler
+        /// that the interface member's Register attribute names. The arguments go over as Java values; what the call
+        /// returns comes back as a managed value.
+        /// </summary>
+        public static object CallBack(IJavaObject peer, string method, params object[] args)
+        {
+            var register = peer.GetType().GetInterfaces().SelectMany(i => i.GetMethods())
+                    .Select(m => m.GetCustomAttribute<RegisterAttribute>(false)).First(r => r != null && r.Name + "." + r.Signature == method);
+            var connector = register.Connector.Split(':');
+            var handler = (Delegate) Type.GetType(connector[1], true).GetMethod(connector[0], BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            var types = ParameterTypes(register.Signature);
+            var result = handler.DynamicInvoke(new object[] { IntPtr.Zero, peer.Handle }.Concat(args.Select((a, i) => types[i].Length == 1 ? a : ToJava(a))).ToArray());
+            return result is IntPtr handle ? FromJava(handle, typeof(object)) : result;
         }
 
         internal static void Write(string line)
@@ -308,8 +326,8 @@ namespace Android.Runtime
         internal static IEnumerable<IntPtr> ListItems(IntPtr handle) => ((List<IntPtr>) ValueOf(handle)).ToArray();
 
         // The managed peer type of a Java object: the managed type its Java class maps to (the registered packages'
-        // lookups, then the Register attributes), the requested type, an abstract type's or interface's invoker,
-        // or a concrete type of its assembly that implements it.
+        // lookups, then the Register attributes), the requested type, an abstract type's invoker, or the invoker an
+        // interface's Register attribute names.
 
         internal static IJavaObject Wrap(IntPtr handle, JniHandleOwnership transfer, Type type)
         {
@@ -345,9 +363,7 @@ namespace Android.Runtime
                 invoker = type.Assembly.GetType(type.FullName + "Invoker");
             if (invoker != null && type.IsAssignableFrom(invoker) && CanWrap(invoker))
                 return invoker;
-            return Types(type.Assembly).Where(t => type.IsAssignableFrom(t) && CanWrap(t))
-                    .OrderBy(t => t.Name.EndsWith("Invoker", StringComparison.Ordinal) ? 0 : 1).ThenBy(t => t.FullName, StringComparer.Ordinal)
-                    .FirstOrDefault() ?? throw new InvalidCastException($"No managed peer type for a {javaClass} as {type}.");
+            throw new InvalidCastException($"No managed peer type for a {javaClass} as {type}.");
         }
 
         static bool CanWrap(Type t) =>

@@ -22,6 +22,8 @@ namespace Java.Interop
 
         public JniArgumentValue(sbyte value) : this() { b = value; }
 
+        public JniArgumentValue(char value) : this() { c = value; }
+
         public JniArgumentValue(int value) : this() { i = value; }
 
         public JniArgumentValue(long value) : this() { j = value; }

@@ -1,0 +1,90 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Galraren.Apiservice.Aidl.Printer {
+
+	/// <summary>
+	/// Wraps a Java object that implements IOnPrinterListener when there is no managed class for it, and forwards each
+	/// call to that object; through its handlers Java calls a managed implementation of IOnPrinterListener back.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/galraren/apiservice/aidl/printer/IOnPrinterListener", DoNotGenerateAcw=true)]
+	internal class IOnPrinterListenerInvoker : global::Java.Lang.Object, IOnPrinterListener {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galraren/apiservice/aidl/printer/IOnPrinterListener", typeof (IOnPrinterListenerInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IOnPrinterListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public unsafe global::Android.OS.IBinder AsBinder ()
+		{
+			const string __id = "asBinder.()Landroid/os/IBinder;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_onError_I;
+#pragma warning disable 0169
+		static Delegate GetOnError_IHandler ()
+		{
+			if (cb_onError_I == null)
+				cb_onError_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnError_I);
+			return cb_onError_I;
+		}
+
+		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Printer.IOnPrinterListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0);
+		}
+#pragma warning restore 0169
+
+		public unsafe void OnError (int p0)
+		{
+			const string __id = "onError.(I)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		static Delegate cb_onSuccess;
+#pragma warning disable 0169
+		static Delegate GetOnSuccessHandler ()
+		{
+			if (cb_onSuccess == null)
+				cb_onSuccess = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnSuccess);
+			return cb_onSuccess;
+		}
+
+		static void n_OnSuccess (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Printer.IOnPrinterListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnSuccess ();
+		}
+#pragma warning restore 0169
+
+		public unsafe void OnSuccess ()
+		{
+			const string __id = "onSuccess.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+	}
+}
