@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Android.Runtime;
 using torreTec.ViewModel;
 using Xunit;
 
@@ -41,6 +42,11 @@ namespace torreTec.Tests
             Assert.Contains("Note: Rent", screen);
             Assert.Equal(1450.00m, Balance("100200300"));
             Assert.Equal(3246.00m, Balance("100200301"));
+
+            JavaHost.ClearJournal();
+            Phone.Tap(screen, "(Pranter)");   // the code scanned above is no part of the receipt
+            Assert.Contains("java: com/galraren/library/smartpos/printer/Printer.printStr(Ljava/lang/String;)I(\"To account: 100200301 Demo User\")", JavaHost.Journal);
+            Assert.DoesNotContain(JavaHost.Journal, line => line.Contains("printQRCode"));
         }
 
         [Fact]
@@ -58,6 +64,7 @@ namespace torreTec.Tests
             Assert.Equal(1452.25m, Balance("100200300"));
             Assert.Contains(Phone.Bank.Data.Transactions, t => t.Account == "100200300" && t.Description == "City Water bill 5001" && t.Amount == 47.75m);
             Assert.Contains("Current account USD | Balance | 1452.25 USD", Phone.Type("3"));   // Home tab, reloaded on "Refresh"
+            Assert.Contains("item*: Current account USD | 1452.25 USD", Phone.Type("1", "back", "back", "back", "back"));   // the Services tab's balance strip
         }
 
         [Fact]
@@ -101,7 +108,8 @@ namespace torreTec.Tests
             Assert.Equal(shared + 1, Xamarin.Essentials.Share.Requests.Count);
             Assert.True(File.Exists(Xamarin.Essentials.Share.Requests.Last().File.FullPath));
 
-            Assert.Contains("-- open: http://127.0.0.1:5055/PDF/out/" + reference + ".pdf", Phone.Type("16"));
+            Phone.Tap(Phone.Type("3"), "Savings account EUR");   // the Home tab's carousel moved on
+            Assert.Contains("-- open: http://127.0.0.1:5055/PDF/out/" + reference + ".pdf", Phone.Type("2", "16"));
             Assert.Contains("-- alert: has been send", Phone.Type("17"));
             screen = Phone.Type("yes", "15");
             Assert.Contains("web: http://127.0.0.1:5055/QR/QR_0102.aspx?ServiceID=0102&Username=demo&CustomerID=1001", screen);
@@ -150,9 +158,10 @@ namespace torreTec.Tests
             Phone.Start();
             string screen = NoFingerprint(Phone.Type("8", "2=omar", "3=omar123", "6", "3"));   // connectSP asks omar for location reports; Menu on his landing page
             screen = Phone.Type(Phone.Number(screen, "| Transfers |"));   // the accounts above the menu are as many as the last dashboard showed
+            User("omar").Location = null;
             screen = Phone.Type("4", "5=100200300", "7", "5=1", "7=10", "10", "yes");   // Transfer to an account, beneficiary, Go, pay
             Assert.Contains("To account: 100200300 Demo User", screen);
-            Assert.Contains(" transaction ", User("omar").Location);
+            Assert.Contains(" login ", User("omar").Location);
         }
 
         [Fact]
@@ -200,12 +209,12 @@ namespace torreTec.Tests
         public void RefusedPaymentShowsTheServersReasonAndMovesNoMoney()
         {
             SignIn();
-            string screen = Phone.Type("2", "6", "8=100200301", "10", "8=3", "10=5000", "13", "yes");
+            Phone.Bank.Data.Users.SelectMany(u => u.Accounts).Single(a => a.Id == "100200300").Balance = 40;
+            string screen = Phone.Type("1", "13", "7", "8=5001", "10=1", "11", "14", "yes");   // bill 5001, due 47.75
             Assert.Contains("-- alert: Insufficient funds", screen);
             screen = Phone.Type("yes");
-            Assert.Contains("SecondInputParameters", screen);
-            Assert.Equal(850.50m, Balance("100200302"));
-            Assert.Equal(3200.00m, Balance("100200301"));
+            Assert.Contains("=== MainTabbedPage > NavigationPage > SecondInputParameters", screen);
+            Assert.Equal(40m, Balance("100200300"));
         }
 
         [Fact]

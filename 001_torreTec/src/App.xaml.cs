@@ -63,7 +63,7 @@ namespace torreTec
             InitializeComponent();
             LocalizationResourceManager.Current.Init(calvoViaResources.AppResources.ResourceManager);
 
-            // The configured home page, as LoginPage's back button and DashBoardPage's logout build it.
+            // The configured home page, as LoginPage's back button builds it.
             string homeMenu = new ConfigClass().GetKey("HomeMenu");
             Page homePage;
             if (homeMenu.Equals("2"))

@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Android.App;
 using Android.OS;
 using Com.Galraren.Library.Smartpos.Errcode;
@@ -25,7 +24,7 @@ namespace torreTec.Droid
             LoadApplication(new App());
         }
 
-        /// <summary>Prints the receipt a receipt page left in App: the header, each receipt line, the scanned QR code if any.</summary>
+        /// <summary>Prints the receipt a receipt page left in App: the header and each receipt line.</summary>
         void PrintRecipt()
         {
             Printer printer = Printer.GetInstance(this);
@@ -35,8 +34,6 @@ namespace torreTec.Droid
             foreach (ReceiptResponse item in App.ReciptList)
                 foreach (string line in item.Responce.Split(new[] { "\n\n" }, StringSplitOptions.None))
                     printer.PrintStr(line);
-            if (!string.IsNullOrEmpty(App.QrData))
-                printer.PrintQRCode(Encoding.UTF8.GetBytes(App.QrData), 0);
             printer.Feed(100);   // out past the tear bar
             printer.Close();
         }

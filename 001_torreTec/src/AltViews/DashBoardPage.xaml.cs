@@ -89,7 +89,8 @@ namespace torreTec.AltViews
             return MainMenu;
         }
         public async void getAcountsBalance(string[] accountInfo) {
-            global.AcountItemsSource = new ObservableCollection<AccountBalance>();
+            accountInfo = (string[])accountInfo.Clone();
+            global.AcountItemsSource.Clear();
             var mainMenu = await getAcountItemsList(accountInfo);
             if (mainMenu is null) return;
             foreach (var item in mainMenu)
@@ -126,7 +127,7 @@ namespace torreTec.AltViews
             try {
                 key[0] = DefualtAccount.acountId;
                 accountInfo[6] = DefualtAccount.acountId;
-                AccountInfo[5] = "0000";
+                accountInfo[5] = "0000";
                 var inputParameters = new CustomJsonClass().GetJsonReguset(accountInfo, "");
                 var data = await client.PostAsync(inputParameters, "Payment.aspx/Payment");
                 var batches = data.Replace("{\"d\":\"", "").Replace("\"}", ""); //Clean Data 
@@ -417,6 +418,7 @@ namespace torreTec.AltViews
         public async void LatestTransactions(string[] accountInfo , string accountID)
         {
             try {
+                accountInfo = (string[])accountInfo.Clone();
                 accountInfo[5] = "0002";
                 client.setUrl(accountInfo[2]);
                 accountInfo[6] = accountID;

@@ -10,7 +10,7 @@ namespace torreTec.AltViews.Model
 	/// create an instance.
 	/// </summary>
 	private static Global _instance; 	
-	public ObservableCollection<AccountBalance> AcountItemsSource { get; set; } 		
+	public ObservableCollection<AccountBalance> AcountItemsSource { get; set; } = new ObservableCollection<AccountBalance>();
 
 	private Global() { } 		
 

@@ -187,7 +187,7 @@ namespace torreTec.Views.Services
                         else
                         {
                             await DisplayAlert(new txtClass(AccountInfo[4]).errTitle, arrayRes[1], new txtClass(AccountInfo[4]).okBtn);
-                            await Navigation.PopModalAsync();
+                            await (Navigation.NavigationStack.Count > 1 ? Navigation.PopAsync() : Navigation.PopModalAsync());
                         }
                     }
                 }

@@ -495,6 +495,12 @@ namespace torreTec.Views.Services
                 await this.Pranter.ScaleTo(1, 400, Easing.CubicOut);
                 int PrintType = int.Parse(new ConfigClass().GetKey("PrintType"));
                 string PrintHeadertxt = new ConfigClass().GetKey("PrintHeadertxt");
+                App.ReciptList = Result;
+                App.PrintHeadertxt = PrintHeadertxt;
+                if (PrintType == 2)
+                {
+                    MessagingCenter.Send((App)Application.Current, "PrintRecipt");
+                }
             }
             catch (Exception){
 

@@ -796,12 +796,12 @@ namespace torreTec.Views.Services
                                             var locator = CrossGeolocator.Current;
                                             // The desired accuracy is given in metres. The
                                             // location report is sent with transactionID 0 and
-                                            // LocationFrom set to "transaction".
+                                            // LocationFrom set to "login".
                                             locator.DesiredAccuracy = 50;
                                             var position = await locator.GetPositionAsync();
                                             string locationRequest = "UserName=" + AccountInfo[0] + "&FullName=" + App.FullName
                                           + "&longitude=" + position.Longitude.ToString() + "&latitude=" + position.Latitude.ToString() + "&Time=" + position.Timestamp.ToString()
-                                          + "&Tel=" + App.Tel + "&LocationFrom=transaction&transactionID=0";
+                                          + "&Tel=" + App.Tel + "&LocationFrom=login&transactionID=0";
                                             await client.setUserLocation(locationRequest);
                                         }
 
