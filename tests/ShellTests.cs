@@ -39,6 +39,9 @@ namespace torreTec.Tests
             Assert.DoesNotContain("Salary April", screen);
             var home = (DashBoardPage)((NavigationPage)((TabbedPage)Application.Current.MainPage).CurrentPage).CurrentPage;
             Assert.Equal(new float?[] { 60, 45, 75, 250, 120 }, home.FindByName<ChartView>("charts1").Chart.Entries.Select(e => e.Value));
+            // An account with one movement shows it as well.
+            Assert.Matches(@"label: Interest Q1\s+\S+ label: Date 2025-03-31", Phone.Tap(screen, "Savings account EUR"));
+            Assert.Equal(new float?[] { 200 }, home.FindByName<ChartView>("charts1").Chart.Entries.Select(e => e.Value));
 
             screen = Phone.Tap(screen, "Most Services Used");
             Assert.Contains("[newrequests.png] | Requests and settings", screen);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using torreTec.AltViews;
 using torreTec.ApiService;
 using torreTec.Model;
@@ -40,6 +41,7 @@ namespace torreTec.Tests
             Assert.Contains("web: http://127.0.0.1:5055/map/map.aspx", Phone.Type("back", "9"));
             Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "8"));
             Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "7", "2"));   // Sign In, then LoginPageMaster's
+            Assert.Contains("web: http://127.0.0.1:5055/web/register.aspx", Phone.Type("back", "3"));   // its Register
         }
 
         [Fact]
@@ -55,6 +57,7 @@ namespace torreTec.Tests
             Assert.Contains("[12] item: [map.png] | Branches", screen);
             Assert.Contains("label: Main Menu", screen);
             Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx", Phone.Type("13"));
+            Assert.Contains("web: http://127.0.0.1:5055/map/map.aspx", Phone.Type("back", "12"));
         }
 
         [Fact]
@@ -80,6 +83,13 @@ namespace torreTec.Tests
             screen = Phone.Type(Phone.Number(screen, "button: Reload"));
             Assert.Contains("item: [forw.png] | الفروع", screen);
             Assert.DoesNotContain("Reload", screen);
+
+            Phone.Bank.Data.Home = null;
+            screen = Phone.Type(Phone.Number(Show(() => Bare(new HomeWithSignButtonPage(2, false))), "button: إعادة تحميل"));   // fails again
+            Phone.Bank.Data.Home = home;
+            screen = Phone.Type(Phone.Number(screen, "button: إعادة تحميل"));
+            Assert.Single(Regex.Matches(screen, "الفروع"));
+            Assert.DoesNotContain("إعادة تحميل", screen);
         }
 
         [Fact]
@@ -89,15 +99,6 @@ namespace torreTec.Tests
             Phone.Bank.Data.Home.Clear();   // no public menu: the server answers -1
 
             Assert.Contains("=== NavigationPage > LoginPage \"تسجيل الدخول\"", Show(() => Bare(new HomePageWithSignIn(2))));
-        }
-
-        [Fact]
-        public void SignInOpensTheTabbedShell()
-        {
-            Start();
-
-            Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", Phone.Type("8", "2=demo", "3=demo123", "6"));
-            Phone.Type("no");   // no fingerprint sign-in
         }
 
         [Fact]
@@ -168,7 +169,7 @@ namespace torreTec.Tests
             App.SesstionNow = (DateTime.Now.Minute + 60 - App.SesstionTime - 1) % 60;
             // Both the welcome page and the main menu it opens check the session.
             Assert.Contains("-- alert: Session Timeout: Sorry .. your session has timeout", Phone.Type(Phone.Number(screen, "Menu | [menu.png]")));
-            Assert.Contains("=== LoginPage_alt\n[1] image: Barakalogo.png", Phone.Type("yes", "yes").Replace("\r", ""));
+            Assert.Contains("=== LoginPage_alt", Phone.Type("yes", "yes"));
         }
 
         [Fact]

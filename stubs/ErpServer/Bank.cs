@@ -395,8 +395,9 @@ namespace ErpServer
                     var last = Data.Transactions.Where(t => t.Account == acc.Id).Reverse().Take(5).ToList();
                     if (last.Count == 0)
                         return "-2,No transactions on this account";
+                    // A lone record ends in ';' all the same: the app reads a reply without one field by field.
                     return Done(u, s, string.Join(";", last.Select(t => Row(t.Type, "Date: " + t.Date, "Amount: " + Money(t.Amount),
-                        "Ref: " + t.Ref, "Description: " + t.Description.Replace(':', ' ')))));
+                        "Ref: " + t.Ref, "Description: " + t.Description.Replace(':', ' ')))) + (last.Count == 1 ? ";" : ""));
                 case "statement":
                     if (acc == null)
                         return NoAccount;
@@ -598,10 +599,11 @@ namespace ErpServer
             return decimal.TryParse(Arg(p, "Amount"), NumberStyles.AllowDecimalPoint, Inv, out amount) && amount > 0 && decimal.Round(amount, 2) == amount;
         }
 
+        /// <summary>The app writes dates in the customer's culture: "ar" puts a U+200F mark before each '/'.</summary>
         static DateTime? Day(string text)
         {
             string[] formats = { "dd/MM/yyyy", "yyyy-MM-dd" };
-            return DateTime.TryParseExact(text, formats, Inv, DateTimeStyles.None, out DateTime d) ? d : (DateTime?)null;
+            return DateTime.TryParseExact(text.Replace("\u200F", ""), formats, Inv, DateTimeStyles.None, out DateTime d) ? d : (DateTime?)null;
         }
 
         static string Now() => DateTime.Now.ToString("yyyy-MM-dd HH.mm", Inv);

@@ -21,6 +21,10 @@ namespace torreTec.AltViews
         }
            async void RegistrationButton_Clicked(object sender, EventArgs e)
            {
+               string url = new Config.ConfigClass().GetKey("RegisterNewUseUrl");
+               url = url.Contains("http") ? url : new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + url;
+               var arg = new Views.ExtraMenu.WebViewPage(url, App.SystemLang);
+               await Navigation.PushModalAsync(arg);
            }
     }
 }

@@ -145,7 +145,7 @@ namespace torreTec.ViewModel
                 PDF = "تصدير ";
                 valdite = "من فضلك املأ كل الحقول";
                 welcomeLabel = "مرحباً بك..";
-                ServicesMenu = "1الخدمات";
+                ServicesMenu = "الخدمات";
                 NoSelectedItem = "يرجى اختيار واحد من هذه الخيارات";
 
             }

@@ -217,6 +217,7 @@ namespace torreTec.Views
                 load.IsRunning = false;
                 if (netWorkErrorReload)
                 {
+                    stacklayout.Children.RemoveAt(stacklayout.Children.Count - 1);
                     massegeNET.Text = "";
                 }
                 // The first comma field is a status. "00" means the second field holds the menu,
@@ -398,11 +399,12 @@ namespace torreTec.Views
                 {
                     
                     massegeNET.Text = arr[1];
+                    ReloadButton = new Button();
                     ReloadButton.Text = new txtClass(LangID.ToString()).Reload;
                     ReloadButton.HorizontalOptions = LayoutOptions.CenterAndExpand;
-                    // A new handler is attached each time this branch runs. The same ReloadButton
-                    // instance is also re-added to stacklayout. FirstLoad is never cleared, so
-                    // each reload fetches the menu again.
+                    // Each error gets a new Reload button with one handler; a reload drops it (the
+                    // last child of stacklayout). FirstLoad is never cleared, so each reload
+                    // fetches the menu again.
                     ReloadButton.Clicked += (s, e) =>
                     {
                         netWorkErrorReload = true;
