@@ -164,17 +164,19 @@ namespace torreTec.Tests
             Environment.SetEnvironmentVariable("TORRETEC_MEDIA_FILE", photo);
             try
             {
-                SignIn();
-                string screen = Phone.Tap(Phone.Type("1"), "| Requests and settings |", "| Deposits |", "| Cheque deposit |");
-                screen = Phone.Type("5=123456", "9=200", "11=Ali");   // form 1
-                Assert.Contains("[13] tap: Take Photo", screen);
+                Phone.Start();
+                User("demo").LangId = "2";   // an Arabic-language customer: the forms write dates in culture "ar"
+                NoFingerprint(Phone.Type("8", "2=demo", "3=demo123", "6"));
+                string screen = Phone.Tap(Phone.Type("1"), "| الطلبات والإعدادات |", "| الإيداعات |", "| إيداع شيك |");
+                screen = Phone.Type("5=123456", "7=2025-04-20", "9=200", "11=Ali");   // form 1
+                Assert.Contains("[13] tap: اخذ صورة", screen);
                 Assert.Contains("modal TakePhotoPage", Phone.Type("13"));
                 screen = Phone.Type("3", "6");   // Take Photo, OK
                 Assert.Contains("FirstServiceParamaterPagae", screen);
                 Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(photo)), App.Base64);
 
                 screen = Phone.Type("14", "5=2", "7", "yes");   // Go, deposit to the EUR account, pay
-                Assert.Contains("Cheque deposited", screen);
+                Assert.Contains("Cheque date: 2025-04-20", screen);
                 Assert.Contains("Signature: received", screen);
                 Assert.Contains(Phone.Bank.Receipts.Values, r => r.Contains("image:" + App.Base64));
                 Assert.Equal(3400.00m, Balance("100200301"));
