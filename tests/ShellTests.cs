@@ -61,8 +61,15 @@ namespace torreTec.Tests
         {
             SignIn();
             // As LoginModelView does when config MainMenuWithMasterDetails is 1.
-            string screen = Phone.OnUiThread(() => Application.Current.MainPage = new MainPageCS(App.AccountInfo, false));
+            // This shell has no dashboard to fill the balance strip; the tabbed sign-in above filled it, so it is emptied.
+            string screen = Phone.OnUiThread(() =>
+            {
+                AltViews.Model.Global.Instance().AcountItemsSource.Clear();
+                Application.Current.MainPage = new MainPageCS(App.AccountInfo, false);
+            });
             Assert.Contains("=== MainPageCS > NavigationPage > MainMenuPage", screen);
+            // With no accounts in the strip its right arrow does nothing.
+            Assert.Contains("=== MainPageCS > NavigationPage > MainMenuPage", Phone.Tap(screen, "(TapGestureRecognizer_Tapped_1)"));
 
             screen = Phone.OnUiThread(() => MessagingCenter.Send(EventArgs.Empty, "OpenMenu"));
             Assert.Contains("=== MainPageCS > MasterPageCS", screen);

@@ -27,9 +27,12 @@ namespace torreTec.AltViews
 
         private void TapGestureRecognizer_Tapped_1(object sender, EventArgs e)
         {
-            // Wraps from the last account back to the first, e.g. position 2 of 3 becomes 0. An
-            // empty account list makes the modulo divide by zero.
-            this.TheAccountsCarousel.Position = (this.TheAccountsCarousel.Position + 1) % global.AcountItemsSource.Count;
+            // Wraps from the last account back to the first, e.g. position 2 of 3 becomes 0. With
+            // no accounts in the strip it does nothing.
+            if (global.AcountItemsSource.Count != 0)
+            {
+                this.TheAccountsCarousel.Position = (this.TheAccountsCarousel.Position + 1) % global.AcountItemsSource.Count;
+            }
         }
     }
 }

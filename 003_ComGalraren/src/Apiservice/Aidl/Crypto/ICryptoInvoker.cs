@@ -7,7 +7,7 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 
 	/// <summary>
 	/// Wraps a Java object that implements ICrypto (the crypto service's object) when there is no managed class for it,
-	/// and forwards each call to that object.
+	/// and forwards each call to that object; through its handlers Java calls a managed implementation of ICrypto back.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galraren/apiservice/aidl/crypto/ICrypto", DoNotGenerateAcw=true)]
 	internal class ICryptoInvoker : global::Java.Lang.Object, ICrypto {
@@ -42,6 +42,23 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate cb_genRand_ILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetGenRand_ILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_genRand_ILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_genRand_ILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_I) n_GenRand_ILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_genRand_ILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_GenRand_ILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int length, IntPtr native_random)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var random = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_random, JniHandleOwnership.DoNotTransfer);
+			return __this.GenRand (length, random);
+		}
+#pragma warning restore 0169
+
 		public unsafe int GenRand (int length, BytesValue random)
 		{
 			const string __id = "genRand.(ILcom/galraren/apiservice/aidl/data/BytesValue;)I";
@@ -54,6 +71,27 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 				global::System.GC.KeepAlive (random);
 			}
 		}
+
+		static Delegate cb_hash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetHash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_hash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_hash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILIIL_I) n_Hash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_hash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_Hash_IarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int type, IntPtr native_data, int offset, int count, IntPtr native_result)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var result = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_result, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.Hash (type, data, offset, count, result);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe int Hash (int type, byte[] data, int offset, int count, BytesValue result)
 		{
@@ -76,6 +114,27 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 			}
 		}
 
+		static Delegate cb_hashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetHashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_hashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_hashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILIL_I) n_HashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_hashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_HashData_IarrayBILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int dataType, IntPtr native_data, int dataLen, IntPtr native_result)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var result = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_result, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.HashData (dataType, data, dataLen, result);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
+			return __ret;
+		}
+#pragma warning restore 0169
+
 		public unsafe int HashData (int dataType, byte[] data, int dataLen, BytesValue result)
 		{
 			const string __id = "hashData.(I[BILcom/galraren/apiservice/aidl/data/BytesValue;)I";
@@ -95,6 +154,30 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 				global::System.GC.KeepAlive (result);
 			}
 		}
+
+		static Delegate cb_hmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetHmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_hmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_hmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILILIL_I) n_Hmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_hmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_Hmac_IarrayBIarrayBILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int type, IntPtr native_key, int keyLen, IntPtr native_data, int dataLen, IntPtr native_result)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var key = (byte[]) JNIEnv.GetArray (native_key, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var result = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_result, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.Hmac (type, key, keyLen, data, dataLen, result);
+			if (key != null)
+				JNIEnv.CopyArray (key, native_key);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe int Hmac (int type, byte[] key, int keyLen, byte[] data, int dataLen, BytesValue result)
 		{
@@ -122,6 +205,33 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 				global::System.GC.KeepAlive (result);
 			}
 		}
+
+		static Delegate cb_mac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetMac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_mac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_mac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILILILIIL_I) n_Mac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_mac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_Mac_IarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int type, IntPtr native_key, int keyLen, IntPtr native_data, int dataLen, IntPtr native_icv, int icvLen, int macType, IntPtr native_mac)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var key = (byte[]) JNIEnv.GetArray (native_key, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var icv = (byte[]) JNIEnv.GetArray (native_icv, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var mac = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_mac, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.Mac (type, key, keyLen, data, dataLen, icv, icvLen, macType, mac);
+			if (key != null)
+				JNIEnv.CopyArray (key, native_key);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
+			if (icv != null)
+				JNIEnv.CopyArray (icv, native_icv);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe int Mac (int type, byte[] key, int keyLen, byte[] data, int dataLen, byte[] icv, int icvLen, int macType, BytesValue mac)
 		{
@@ -157,6 +267,42 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 				global::System.GC.KeepAlive (mac);
 			}
 		}
+
+		static Delegate cb_rsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetRsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_rsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_rsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILLLLLLIIL_I) n_RsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_rsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_RsaDecrypt_IarrayBarrayBarrayBarrayBarrayBarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int type, IntPtr native_modulus, IntPtr native_mlen, IntPtr native_exponent, IntPtr native_explen, IntPtr native_cipher, IntPtr native_clen, int keyType, int mode, IntPtr native_plain)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var modulus = (byte[]) JNIEnv.GetArray (native_modulus, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var mlen = (byte[]) JNIEnv.GetArray (native_mlen, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var exponent = (byte[]) JNIEnv.GetArray (native_exponent, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var explen = (byte[]) JNIEnv.GetArray (native_explen, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var cipher = (byte[]) JNIEnv.GetArray (native_cipher, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var clen = (byte[]) JNIEnv.GetArray (native_clen, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var plain = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_plain, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.RsaDecrypt (type, modulus, mlen, exponent, explen, cipher, clen, keyType, mode, plain);
+			if (modulus != null)
+				JNIEnv.CopyArray (modulus, native_modulus);
+			if (mlen != null)
+				JNIEnv.CopyArray (mlen, native_mlen);
+			if (exponent != null)
+				JNIEnv.CopyArray (exponent, native_exponent);
+			if (explen != null)
+				JNIEnv.CopyArray (explen, native_explen);
+			if (cipher != null)
+				JNIEnv.CopyArray (cipher, native_cipher);
+			if (clen != null)
+				JNIEnv.CopyArray (clen, native_clen);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe int RsaDecrypt (int type, byte[] modulus, byte[] mlen, byte[] exponent, byte[] explen, byte[] cipher, byte[] clen, int keyType, int mode, BytesValue plain)
 		{
@@ -209,6 +355,30 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 			}
 		}
 
+		static Delegate cb_rsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetRsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_rsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_rsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILILIIL_I) n_RsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_rsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_RsaEncrypt_IarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int type, IntPtr native_modulus, int mlen, IntPtr native_exponent, int explen, int plainDataLen, IntPtr native_cipher)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var modulus = (byte[]) JNIEnv.GetArray (native_modulus, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var exponent = (byte[]) JNIEnv.GetArray (native_exponent, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var cipher = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_cipher, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.RsaEncrypt (type, modulus, mlen, exponent, explen, plainDataLen, cipher);
+			if (modulus != null)
+				JNIEnv.CopyArray (modulus, native_modulus);
+			if (exponent != null)
+				JNIEnv.CopyArray (exponent, native_exponent);
+			return __ret;
+		}
+#pragma warning restore 0169
+
 		public unsafe int RsaEncrypt (int type, byte[] modulus, int mlen, byte[] exponent, int explen, int plainDataLen, BytesValue cipher)
 		{
 			const string __id = "rsaEncrypt.(I[BI[BIILcom/galraren/apiservice/aidl/data/BytesValue;)I";
@@ -236,6 +406,33 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 				global::System.GC.KeepAlive (cipher);
 			}
 		}
+
+		static Delegate cb_symDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetSymDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_symDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_symDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIILILILIIL_I) n_SymDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_symDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_SymDecrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int desType, int workMode, IntPtr native_key, int keyLen, IntPtr native_data, int dataLen, IntPtr native_iv, int ivLen, int encMode, IntPtr native_plainData)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var key = (byte[]) JNIEnv.GetArray (native_key, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var iv = (byte[]) JNIEnv.GetArray (native_iv, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var plainData = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_plainData, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.SymDecrypt (desType, workMode, key, keyLen, data, dataLen, iv, ivLen, encMode, plainData);
+			if (key != null)
+				JNIEnv.CopyArray (key, native_key);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
+			if (iv != null)
+				JNIEnv.CopyArray (iv, native_iv);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe int SymDecrypt (int desType, int workMode, byte[] key, int keyLen, byte[] data, int dataLen, byte[] iv, int ivLen, int encMode, BytesValue plainData)
 		{
@@ -272,6 +469,33 @@ namespace Com.Galraren.Apiservice.Aidl.Crypto {
 				global::System.GC.KeepAlive (plainData);
 			}
 		}
+
+		static Delegate cb_symEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+#pragma warning disable 0169
+		static Delegate GetSymEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_Handler ()
+		{
+			if (cb_symEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ == null)
+				cb_symEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIILILILIIL_I) n_SymEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_);
+			return cb_symEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_;
+		}
+
+		static int n_SymEncrypt_IIarrayBIarrayBIarrayBIILcom_galraren_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int desType, int workMode, IntPtr native_key, int keyLen, IntPtr native_data, int dataLen, IntPtr native_iv, int ivLen, int encMode, IntPtr native_cipherData)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Crypto.ICrypto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var key = (byte[]) JNIEnv.GetArray (native_key, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var iv = (byte[]) JNIEnv.GetArray (native_iv, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var cipherData = global::Java.Lang.Object.GetObject<global::Com.Galraren.Apiservice.Aidl.Data.BytesValue> (native_cipherData, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.SymEncrypt (desType, workMode, key, keyLen, data, dataLen, iv, ivLen, encMode, cipherData);
+			if (key != null)
+				JNIEnv.CopyArray (key, native_key);
+			if (data != null)
+				JNIEnv.CopyArray (data, native_data);
+			if (iv != null)
+				JNIEnv.CopyArray (iv, native_iv);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe int SymEncrypt (int desType, int workMode, byte[] key, int keyLen, byte[] data, int dataLen, byte[] iv, int ivLen, int encMode, BytesValue cipherData)
 		{
