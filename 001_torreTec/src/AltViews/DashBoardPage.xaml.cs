@@ -186,7 +186,9 @@ namespace torreTec.AltViews
                 await this.DisplayAlert(new txtClass(accountInfo[4]).errTitle, accountsLetters[1], new txtClass(accountInfo[4]).okBtn);
                 await Navigation.PopModalAsync();
             }
-            accountInfo[6] = MainMenu.FirstOrDefault().acountId;
+            var firstAccount = MainMenu.FirstOrDefault();
+            if (firstAccount == null) return "error";
+            accountInfo[6] = firstAccount.acountId;
             AccountInfo[5] = "0000";
             var inputParameters = new CustomJsonClass().GetJsonReguset(accountInfo, "");
             var data = await client.PostAsync(inputParameters, "Payment.aspx/Payment");
@@ -222,13 +224,14 @@ namespace torreTec.AltViews
       }
         public async void createSubMenu( string user,string pass)
         {
+            LoadingPopupPage loadingPage = null;
             try
             {
                 image = new Image[100];
                 label = new Label[100];
                 key = new string[20];
                 string[] DashboardServices = { "00", "01", "02", "10" };
-                var loadingPage = new LoadingPopupPage();
+                loadingPage = new LoadingPopupPage();
                 await Navigation.PushPopupAsync(loadingPage);
                 MainMenuItem = new List<SubMenuItem>();
                 RestClient_API client = new RestClient_API();
@@ -273,6 +276,7 @@ namespace torreTec.AltViews
                         this.arrayResponseServices = r.Split(',');
                     }
                     await Navigation.RemovePopupPageAsync(loadingPage);
+                    loadingPage = null;
                     if (arrayResponseServices[0].Equals("00"))
                     {
                         try
@@ -306,6 +310,8 @@ namespace torreTec.AltViews
                 }
                 else if (arrayResponse[0].Equals("-2"))
                 {
+                    await Navigation.RemovePopupPageAsync(loadingPage);
+                    loadingPage = null;
                     await this.DisplayAlert(new txtClass(AccountInfo[4]).errTitle, arrayResponse[1], new txtClass(AccountInfo[4]).okBtn);
 
                     var reloadBtn = new Button { Text = "Reload" };
@@ -315,12 +321,14 @@ namespace torreTec.AltViews
                         netWorkErrorReload = true;
                         createSubMenu(AccountInfo[0], AccountInfo[1]);
                     };
-
+                    return;
                 }
                 else
                 {
+                    await Navigation.RemovePopupPageAsync(loadingPage);
+                    loadingPage = null;
                     await this.DisplayAlert(new txtClass(AccountInfo[4]).errTitle, arrayResponse[1], new txtClass(AccountInfo[4]).okBtn);
-
+                    return;
                 }
 
 
@@ -410,8 +418,12 @@ namespace torreTec.AltViews
             }
             catch (Exception ex)
             {
-
-
+                if (loadingPage != null)
+                {
+                    await Navigation.RemovePopupPageAsync(loadingPage);
+                    loadingPage = null;
+                }
+                await this.DisplayAlert(new txtClass(AccountInfo[4]).errTitle, ex.Message, new txtClass(AccountInfo[4]).okBtn);
             }
 
         }
@@ -706,6 +718,7 @@ namespace torreTec.AltViews
 
         private void NavigateCarousel(bool isRightNavigation)
         {
+            if (global.AcountItemsSource.Count == 0) return;
             isNavigating = true;
             int newIndex;
             if (isRightNavigation)
