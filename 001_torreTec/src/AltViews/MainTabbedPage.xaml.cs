@@ -51,9 +51,9 @@ namespace torreTec.AltViews
             if (App.SystemLang.Equals("1"))
             {
                 
-                // Throws a NullReferenceException when the menu failed to load or has no "01"
+                // Leaves the title null when the menu failed to load or has no "01"
                 // entry.
-                TransactionsTitle = MainMenuItem.Where(x => x.key == "01").FirstOrDefault().LabelNameEN;
+                TransactionsTitle = MainMenuItem?.Where(x => x.key == "01").FirstOrDefault()?.LabelNameEN;
                 VisaTitle ="Visa";
                 HomeTitle ="Home";
                 ServicesTitle = "Services";
@@ -62,7 +62,7 @@ namespace torreTec.AltViews
             else
             {
 
-                TransactionsTitle = MainMenuItem.Where(x => x.key == "01").FirstOrDefault().LabelNameAR;
+                TransactionsTitle = MainMenuItem?.Where(x => x.key == "01").FirstOrDefault()?.LabelNameAR;
                 VisaTitle = "فيزا";
                 HomeTitle = "الرئيسية";
                 ServicesTitle = "الخدمات";
@@ -83,7 +83,7 @@ namespace torreTec.AltViews
                 BackgroundColor = Color.FromHex("#C62032"),
 
             };
-            var nav = new NavigationPage(new SubMenuPage("01", db, AccountInfo))
+            var nav = new NavigationPage(new SubMenuPage("01", db ?? new List<SubMenuItemData>(), AccountInfo))
             {
                 IconImageSource = "Dtransaction.png",
                 Title= TransactionsTitle,
