@@ -12,14 +12,16 @@ namespace torreTec.Model
         Label[] label;
         public GanerateMenu()
         {
-            // Fixed capacity of ten: an eleventh item throws IndexOutOfRangeException.
+            // Default capacity of ten; Menu_create resizes to the item count.
             image = new Image[10];
             label = new Label[10];
         }
         public Grid Menu_create(List<MenuItem> MainMenu)
         {
-            TapGestureRecognizer[] Trecognizer = new TapGestureRecognizer[10];
-            StackLayout[] st = new StackLayout[10];
+            image = new Image[MainMenu.Count];
+            label = new Label[MainMenu.Count];
+            TapGestureRecognizer[] Trecognizer = new TapGestureRecognizer[MainMenu.Count];
+            StackLayout[] st = new StackLayout[MainMenu.Count];
             Grid g = new Grid()
             {
                 RowSpacing = 1,
