@@ -90,8 +90,7 @@ namespace torreTec.ModelViews
         {
             try
             {
-                // A trailing ';' leaves an empty last record, and that record makes the index
-                // below fail.
+                // A trailing ';' leaves an empty last record, which is skipped below.
                 string[] arr = response.Split(';');
 
                 List<Inquery> listInquery = new List<Inquery>();
@@ -102,6 +101,8 @@ namespace torreTec.ModelViews
                     // balance, while field 1 is ignored. For example "A1#x#Sam#USD#10" gives
                     // account A1, Sam, USD, balance 10.
                     string[] arr2 = item.Split('#');
+                    if (arr2.Length < 5)
+                        continue;
 
                    // Error#AccountNo#FullName#CurrencyName#Balance#Transactions
 
@@ -109,8 +110,8 @@ namespace torreTec.ModelViews
                         AccountNo = arr2[0], Balance = arr2[4],Name = arr2[2],CurrencyShurtName= arr2[3]});
                 }
 
-                // ObjList is assigned only once every record has parsed, so one bad record leaves
-                // the list unset.
+                // ObjList is assigned once all records are read; records with too few fields are
+                // skipped.
                 ObjList = new ObservableCollection<Inquery>(listInquery);
             }
             catch(Exception)
