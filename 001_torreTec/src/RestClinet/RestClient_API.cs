@@ -87,7 +87,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var content = await client.GetStringAsync(Url + "login.aspx?username=" + username + "&password=" + password + "&VersionNo=" + versionNo + "&DeviceIMEI=" + deviceIMEI + "&DeviceCELLID=" + deviceCELLID);
+                    var content = await client.GetStringAsync(Url + "login.aspx?username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password) + "&VersionNo=" + versionNo + "&DeviceIMEI=" + deviceIMEI + "&DeviceCELLID=" + deviceCELLID);
                     return content;
                 }
                 catch (Exception)
@@ -108,7 +108,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var urlRequest = Url + "login.aspx?LangID=" + lang + "&username=" + username + "&password=" + password + "&VersionNo=" + versionNo + new ViewModel.ConvertResponse().urlRequest("2", "");
+                    var urlRequest = Url + "login.aspx?LangID=" + lang + "&username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password) + "&VersionNo=" + versionNo + new ViewModel.ConvertResponse().urlRequest("2", "");
                     var content = await client.GetStringAsync(urlRequest);
                     return content;
                 }
@@ -127,7 +127,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var inputURL = "GetAdditionalData.aspx?username=" + username + "&password=" + password + "&LangID=" + lang;
+                    var inputURL = "GetAdditionalData.aspx?username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password) + "&LangID=" + lang;
                     var urlRequest = Url + inputURL;
                     var content = await client.GetStringAsync(urlRequest);
                     return content;
@@ -168,7 +168,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var content = await client.GetStringAsync(Url + "connectSP.aspx?username=" + username);
+                    var content = await client.GetStringAsync(Url + "connectSP.aspx?username=" + Uri.EscapeDataString(username));
                     return content;
                 }
                 catch (Exception)
@@ -188,7 +188,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var urlRequest = Url + "GetMenuData.aspx?MenuTypeID=" + menutypeid + "&MenuID=" + MenuID + "&Username=" + username + "&Password=" + password;
+                    var urlRequest = Url + "GetMenuData.aspx?MenuTypeID=" + menutypeid + "&MenuID=" + MenuID + "&Username=" + Uri.EscapeDataString(username) + "&Password=" + Uri.EscapeDataString(password);
                     var content = await client.GetStringAsync(urlRequest);
 
 
@@ -209,7 +209,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var urlRequest = Url + "GetServiceDataCached.aspx?MenuID=" + menuId + "&Username=" + username + "&Password=" + password;
+                    var urlRequest = Url + "GetServiceDataCached.aspx?MenuID=" + menuId + "&Username=" + Uri.EscapeDataString(username) + "&Password=" + Uri.EscapeDataString(password);
                     var content = await client.GetStringAsync(urlRequest);
                     return content;
                 }catch(Exception)
@@ -331,7 +331,7 @@ namespace torreTec.RestClinet
             {
                 try
                 {
-                    var content = await client.GetStringAsync(Url + "ChangeCustomerPassword.aspx?UserName=" + username + "&CustomerOldPassword=" + CustomerOldPassword + "&CustomerNewPassword=" + CustomerNewPassword);
+                    var content = await client.GetStringAsync(Url + "ChangeCustomerPassword.aspx?UserName=" + Uri.EscapeDataString(username) + "&CustomerOldPassword=" + Uri.EscapeDataString(CustomerOldPassword) + "&CustomerNewPassword=" + Uri.EscapeDataString(CustomerNewPassword));
                     return content;
                 }
                 catch (Exception)
