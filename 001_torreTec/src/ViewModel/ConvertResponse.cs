@@ -174,7 +174,7 @@ namespace torreTec.ViewModel
             {
                 string[] menes = response.Split('#');
                 ServicesParametersInput servicesParameters = new ServicesParametersInput();
-                if (menes.Length>3)
+                if (menes.Length>8)
                 {
                     servicesParameters.FormId = menes[0];
                     servicesParameters.ParameterID = menes[1];
@@ -271,7 +271,7 @@ namespace torreTec.ViewModel
         public List<ReceiptResponse> ReceiptView(string Response)
         {
             List<ReceiptResponse> receiptResponses = new List<ReceiptResponse>();
-            Response = Response.Replace("00,", "");
+            Response = RemoveStatusPrefix(Response);
             Response = Response.Replace("##", "#");
             Response = Response.Replace("{\"d\":\"", "");
             Response = Response.Replace("\"}", "");
@@ -328,10 +328,17 @@ namespace torreTec.ViewModel
             return receiptResponses;
         }
 
+        private static string RemoveStatusPrefix(string response)
+        {
+            const string wrapper = "{\"d\":\"";
+            int start = response.StartsWith(wrapper, StringComparison.Ordinal) ? wrapper.Length : 0;
+            return response.Substring(start).StartsWith("00,", StringComparison.Ordinal) ? response.Remove(start, 3) : response;
+        }
+
         public List<ReceiptResponse> ReceiptViewWithImage(string Response)
         {
             List<ReceiptResponse> receiptResponses = new List<ReceiptResponse>();
-            Response = Response.Replace("00,", "");
+            Response = RemoveStatusPrefix(Response);
             Response = Response.Replace("##", "#");
             Response = Response.Replace("{\"d\":\"", "");
             Response = Response.Replace("\"}", "");
@@ -504,8 +511,8 @@ namespace torreTec.ViewModel
         }
         public string getCredintials(string[] accountInfo)
         {
-            string url = "&Username=" + accountInfo[0]
-                + "&Password=" + accountInfo[1]
+            string url = "&Username=" + Uri.EscapeDataString(accountInfo[0])
+                + "&Password=" + Uri.EscapeDataString(accountInfo[1])
                 + "&CustomerID=" + accountInfo[3];
             url += urlRequest("2", "");
             return url;
