@@ -198,6 +198,10 @@ namespace torreTec.ViewModel
                             {
                                 AccountInfo[2] = info[0];
                             }
+                            else
+                            {
+                                AccountInfo[2] = new ConfigClass().GetKey("urlMode");
+                            }
 
                             if ((info[1].Equals("1")) || (info[2].Equals("1")) || (info[3].Equals("1")))
                             {
@@ -225,6 +229,7 @@ namespace torreTec.ViewModel
                         }
                         catch (Exception s)
                         {
+                            RunLocationTOLogin = false;
                         }
                     }
                     else
