@@ -47,7 +47,7 @@ namespace torreTec
         /// <summary>Screen size in device-independent units; the platform may set them.</summary>
         public static int ScreenWidth = (int)(DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density);
         public static int Screenhight = (int)(DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density);
-        /// <summary>Minute of the hour of the last activity; -1 before the main menu first opens.</summary>
+        /// <summary>Time of the last activity in whole minutes (SessionClass.getTime); -1 before the main menu first opens.</summary>
         public static int SesstionNow = -1;
         /// <summary>Minutes without activity before SessionClass logs the user out.</summary>
         public static int SesstionTime = 10;

@@ -6,7 +6,7 @@ namespace torreTec.ViewModel
     {
         public int getTime()
         {
-            return DateTime.Now.Minute;
+            return (int)(DateTime.Now.Ticks / TimeSpan.TicksPerMinute);
         }
 
         public bool SesstionCheck()
