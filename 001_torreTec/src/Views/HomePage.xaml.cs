@@ -182,9 +182,9 @@ namespace torreTec.Views
                         else
                             App.HomeResponse = response;
 
-                        // The full response is split here, not resJosn[0], so with a '$' present
-                        // the last comma field still contains the '$' tail.
-                        arr = response.Split(',');
+                        // Only the menu part stored in App.HomeResponse is split, so the '$' tail
+                        // never reaches the comma fields.
+                        arr = App.HomeResponse.Split(',');
 
                     }
                 }
@@ -336,7 +336,7 @@ namespace torreTec.Views
                             label[ic] = new Label();
                             imageStack[ic] = new StackLayout();
 
-                            label[ic].Text = mnu.LabelNameAR;
+                            label[ic].Text = LangID == 2 ? mnu.LabelNameAR : mnu.LabelNameEN;
                             label[ic].FontFamily = "BlissPro Regular";
                             label[ic].FontSize = Convert.ToInt32(new Config.ConfigClass().GetKey("MenuFontSize"));
                             label[ic].TextColor = Color.FromHex(new Config.ConfigClass().GetKey("HomeGridItemTextColor"));
@@ -351,7 +351,7 @@ namespace torreTec.Views
                             if (mnu.imageIconURL.Equals("-1"))
                                 image[ic].Source = $"{mnu.imageIcon.ToLower()}";
                             else
-                                image[ic].Source = ImageSource.FromUri(new Uri(new Config.ConfigClass().GetKey("urlMode") + mnu.imageIconURL));
+                                image[ic].Source = ImageSource.FromUri(new Uri(new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + mnu.imageIconURL));
 
 
                             image[ic].Style = (Style)Application.Current.Resources["buttonStyle"];
@@ -422,11 +422,8 @@ namespace torreTec.Views
 
                     ReloadButton.Text = new ViewModel.txtClass(LangID.ToString()).Reload;
                     ReloadButton.HorizontalOptions = LayoutOptions.CenterAndExpand;
-                    ReloadButton.Clicked += delegate
-                    {
-                        netWorkErrorReload = true;
-                        this.CreateMenu();
-                    };
+                    ReloadButton.Clicked -= ReloadButton_Clicked;
+                    ReloadButton.Clicked += ReloadButton_Clicked;
                     stacklayout.Children.Add(ReloadButton);
 
                 }
@@ -441,6 +438,11 @@ namespace torreTec.Views
             {
                 await DisplayAlert("err", err.ToString(), "ok");
             }
+        }
+        private void ReloadButton_Clicked(object sender, EventArgs e)
+        {
+            netWorkErrorReload = true;
+            this.CreateMenu();
         }
         private void language()
         {
