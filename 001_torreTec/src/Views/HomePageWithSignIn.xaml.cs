@@ -27,9 +27,8 @@ namespace torreTec.Views
     public partial class HomePageWithSignIn : ContentPage
     {
         /// <summary>
-        /// Fixed-size arrays hold at most 15 grid items; a menu longer than 15 entries throws
-        /// IndexOutOfRange in CreateMenu, which the catch there swallows, leaving the grid unbuilt.
-        /// stackMenu allows 20 but the others cap it at 15.
+        /// These arrays start with 15 slots; CreateMenu resizes them to the menu length when it
+        /// builds the grid.
         /// </summary>
         private StackLayout[] stack = new StackLayout[15];
         
@@ -197,8 +196,8 @@ namespace torreTec.Views
             // "-1" means no custom background was configured.
             if (!String.IsNullOrEmpty(result) && !result.Equals("-1"))
             {
-                // Relative paths are joined onto the value of the urlMode key.
-                LoginBg.Source = ImageSource.FromUri(new Uri(result.StartsWith("http") ? result : new ConfigClass().GetKey("urlMode") + result));
+                // Relative paths are joined onto the base named by the urlMode key.
+                LoginBg.Source = ImageSource.FromUri(new Uri(result.StartsWith("http") ? result : new ConfigClass().GetKey(new ConfigClass().GetKey("urlMode")) + result));
             }
             else
             {
@@ -281,8 +280,14 @@ namespace torreTec.Views
                         {
                             maxRow = (MainMenu.Count / HomeMenuColumnNmber) + 1;
                         }
-                        TapGestureRecognizer[] imageTab = new TapGestureRecognizer[15];
-                        StackLayout[] stackMenu = new StackLayout[20];
+                        TapGestureRecognizer[] imageTab = new TapGestureRecognizer[MainMenu.Count];
+                        StackLayout[] stackMenu = new StackLayout[MainMenu.Count];
+                        image = new Image[MainMenu.Count];
+                        label = new Label[MainMenu.Count];
+                        stack = new StackLayout[MainMenu.Count];
+                        keys = new string[MainMenu.Count];
+                        keys2 = new string[MainMenu.Count];
+                        url = new string[MainMenu.Count];
                        
                         Grid grid = new Grid
                         {
@@ -575,9 +580,9 @@ namespace torreTec.Views
         {
             try
             {
-                // Scans all 15 slots for the tapped stack; unused slots are null and never equal
+                // Scans all slots for the tapped stack; unused slots are null and never equal
                 // the sender.
-                for (int i = 0; i < 15; i++)
+                for (int i = 0; i < stack.Length; i++)
                 {
                     if (sender == stack[i])
                     {
@@ -592,7 +597,7 @@ namespace torreTec.Views
                             }
                             else
                             {
-                                link = new ConfigClass().GetKey("2") + url[i];
+                                link = new ConfigClass().GetKey(new ConfigClass().GetKey("urlMode")) + url[i];
                             }
                             WebViewPage login = new WebViewPage(link, LangID.ToString());
                             await Navigation.PushModalAsync(login);
