@@ -21,6 +21,7 @@ namespace torreTec.Views.Login
             // App.SystemLang must be numeric, or int.Parse throws. A value of 1 selects English;
             // any other number selects Arabic.
             int LanguageIndex = int.Parse(App.SystemLang);
+            langId = LanguageIndex;
 
             username.HorizontalTextAlignment = TextAlignment.Center;
             butPassword.HorizontalTextAlignment = TextAlignment.Center;
