@@ -52,9 +52,9 @@ namespace torreTec.Views
                 RestClient_API rest = new RestClient_API();
                 rest.setUrl(AcountInfo[2]);
 
-                // Built before slot 5 is overwritten, so web pages get the service ID in effect
-                // before this menu choice.
-                string extParam = "?ServiceID=" + AcountInfo[5] + "&Username=" + AcountInfo[0]
+                // Built before slot 5 is overwritten, so it reads the chosen item's service ID
+                // directly.
+                string extParam = "?ServiceID=" + item.key + "&Username=" + AcountInfo[0]
                                         + "&CustomerID=" + AcountInfo[3] + "&AccountID=" + AcountInfo[6] +
                                         "&LangID=" + AcountInfo[4];
                 // From here on the forms and the payment request see the chosen item's service,
@@ -87,8 +87,8 @@ namespace torreTec.Views
                 }
                 else if (item.ServiceKey[7].Equals('1'))   // payment
                 {
-                    // Unlike extParam, this is built after slot 5 changed, so it carries the newly
-                    // chosen service ID.
+                    // Like extParam, this carries the newly chosen service ID, read from slot 5
+                    // after it changed.
                     string postAndGet = "ServiceID=" + AcountInfo[5] + "&Username=" + AcountInfo[0]
                                         + "&CustomerID=" + AcountInfo[3] + "&AccountID=" + AcountInfo[6] +
                                         "&LangID=" + AcountInfo[4];
