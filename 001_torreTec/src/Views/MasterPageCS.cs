@@ -324,8 +324,9 @@ namespace torreTec.Views
                 // a collection, even an empty one.
                 listView.ItemsSource = temp;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                await DisplayAlert(new torreTec.ViewModel.txtClass(AccountInfo[4]).errTitle, ex.Message, new torreTec.ViewModel.txtClass(AccountInfo[4]).okBtn);
 
                 
             }
