@@ -111,11 +111,11 @@ namespace torreTec.Views.Services
             // message remain.
             string result = response.Replace("{\"d\":\"", "").Replace("\"}", "");
             string status = result;
-            // The response must hold at least three characters: a two-character status code, one
-            // separator, then the message; shorter text throws here, and nothing catches it in
-            // this async void handler.
+            // The response holds a two-character status code, optionally followed by one
+            // separator and the message; text shorter than two characters throws here, and
+            // nothing catches it in this async void handler.
             string status_Num = result.Substring(0, 2);
-            string message = status.Substring(3, status.Length - 3);
+            string message = status.Length >= 3 ? status.Substring(3, status.Length - 3) : string.Empty;
             string[] splitedList = result.Split(',');
             // The receipt opens only on status "00"; any other status is silently ignored.
             if (status_Num.Equals("00"))
