@@ -30,7 +30,7 @@ namespace torreTec.Views.Services
         string[] AccountInfo = new string[15];
         string[] param = new string[10];
         DateTime[] date = new DateTime[50];
-        string[] lagID = new string[10];
+        string[] lagID = new string[50];
         bool Qr,SecandQR, Photo;
         string languageID = "";
         string[] ExtraUrl;
@@ -551,8 +551,7 @@ namespace torreTec.Views.Services
                     button[i].BackgroundColor = Color.FromHex(   new ConfigClass().GetKey("color"));
                     button[i].TextColor = Color.FromHex(new ConfigClass().GetKey("headerTextcolor"));
                     // lagID runs in step with the button array, and both are filled at the same
-                    // buttonIndex. lagID has 10 slots, so an 11th option button throws
-                    // IndexOutOfRange while the form is being built.
+                    // buttonIndex. lagID has the same 50 slots as the button array.
                     languageID = lagID[i];
                 }
 
