@@ -183,6 +183,7 @@ namespace torreTec.Views.Services
 
         public async void createSubMenu(string user, string pass)
         {
+            LoadingPopupPage loadingPage = null;
             try
             { 
 
@@ -191,7 +192,7 @@ namespace torreTec.Views.Services
             label = new Label[100];
             frame = new Frame[100];
 
-            LoadingPopupPage loadingPage = new LoadingPopupPage();
+            loadingPage = new LoadingPopupPage();
             await Navigation.PushPopupAsync(loadingPage);
             MainMenuItem = new List<SubMenuItem>();
 
@@ -238,6 +239,7 @@ namespace torreTec.Views.Services
 
 
                 await Navigation.RemovePopupPageAsync(loadingPage);
+                loadingPage = null;
                 if (arrayResponseServices[0].Equals("00"))
                 {
                         try
@@ -451,6 +453,8 @@ namespace torreTec.Views.Services
             }
             else if (arrayResponse[0].Equals("-2"))
             {
+                await Navigation.RemovePopupPageAsync(loadingPage);
+                loadingPage = null;
                 await DisplayAlert(new txtClass(AccountInfo[4]).errTitle, arrayResponse[1], new txtClass(AccountInfo[4]).okBtn);
                 Button reload = new Button()
                     {
@@ -468,12 +472,21 @@ namespace torreTec.Views.Services
                     
                 }
                 else
+                {
+                    await Navigation.RemovePopupPageAsync(loadingPage);
+                    loadingPage = null;
                     await DisplayAlert(new txtClass(AccountInfo[4]).errTitle, arrayResponse[1], new txtClass(AccountInfo[4]).okBtn);
+                }
             
             
             }
             catch (Exception e)
             {
+                if (loadingPage != null)
+                {
+                    try { await Navigation.RemovePopupPageAsync(loadingPage); } catch { }
+                }
+                await DisplayAlert(new txtClass(AccountInfo[4]).errTitle, e.Message, new txtClass(AccountInfo[4]).okBtn);
             }
         }
 
@@ -651,6 +664,8 @@ namespace torreTec.Views.Services
 
             string data2 = response;
 
+            if (data2.Length < 3)
+                return;
 
             string errorCode = data2.Substring(0, 2);
             string[] arrayResponse = data2.Split(',');
