@@ -93,7 +93,11 @@ namespace torreTec.Views.Services
             string payment1 = payment.Replace("{\"d\":\"", "").Replace("\"}", "");
             string project = payment1;
             // The first two characters are a status flag; only "00" opens a receipt. A payload
-            // shorter than three characters makes Substring throw here or below.
+            // shorter than three characters is ignored.
+            if (payment1.Length < 3)
+            {
+                return;
+            }
             string FlagNotification = payment1.Substring(0, 2);
             // Skips the flag and one separator character; for "00|abc" this yields "abc".
             string Notification = project.Substring(3, project.Length - 3);
