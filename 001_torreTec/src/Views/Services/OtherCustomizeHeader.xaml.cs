@@ -100,7 +100,9 @@ namespace torreTec.Views.Services
             string Message = Rvalue_;
             string[] Message_Array;
             // The payload starts with a two-character status code and a separator; a reply shorter
-            // than two characters throws here, and one shorter than three throws on the next line.
+            // than three characters is dropped with no message to the user.
+            if (Rvalue_.Length < 3)
+                return;
             string R_Value = Rvalue_.Substring(0, 2);
             string R_Message = Message.Substring(3, (Message.Length - 3));
             Message_Array = Rvalue_.Split(',');
