@@ -670,7 +670,6 @@ namespace torreTec.Views.Services
                         {
                             string value = item.ParameterValues[picker[parameterIndex].SelectedIndex].value;
                             firstParameter = firstParameter + "\"" + item.ParameterKeyName + "\":\"" + JsonEscape(value) + "\",";
-                            firstList = false;
                             UrlTo = UrlTo + item.ParameterKeyName + "=" + value + "&";
                             NoError = true;
                         }
@@ -792,17 +791,23 @@ namespace torreTec.Views.Services
                                     {
                                         if (App.RunTransactionLocation)
                                         {
-                                            new ConvertResponse().getLocation();
-                                            var locator = CrossGeolocator.Current;
-                                            // The desired accuracy is given in metres. The
-                                            // location report is sent with transactionID 0 and
-                                            // LocationFrom set to "login".
-                                            locator.DesiredAccuracy = 50;
-                                            var position = await locator.GetPositionAsync();
-                                            string locationRequest = "UserName=" + AccountInfo[0] + "&FullName=" + App.FullName
-                                          + "&longitude=" + position.Longitude.ToString() + "&latitude=" + position.Latitude.ToString() + "&Time=" + position.Timestamp.ToString()
-                                          + "&Tel=" + App.Tel + "&LocationFrom=login&transactionID=0";
-                                            await client.setUserLocation(locationRequest);
+                                            try
+                                            {
+                                                new ConvertResponse().getLocation();
+                                                var locator = CrossGeolocator.Current;
+                                                // The desired accuracy is given in metres. The
+                                                // location report is sent with transactionID 0 and
+                                                // LocationFrom set to "login".
+                                                locator.DesiredAccuracy = 50;
+                                                var position = await locator.GetPositionAsync();
+                                                string locationRequest = "UserName=" + AccountInfo[0] + "&FullName=" + App.FullName
+                                              + "&longitude=" + position.Longitude.ToString() + "&latitude=" + position.Latitude.ToString() + "&Time=" + position.Timestamp.ToString()
+                                              + "&Tel=" + App.Tel + "&LocationFrom=login&transactionID=0";
+                                                await client.setUserLocation(locationRequest);
+                                            }
+                                            catch (Exception)
+                                            {
+                                            }
                                         }
 
                                         // The payment text is a '$'-separated list. When it has at
