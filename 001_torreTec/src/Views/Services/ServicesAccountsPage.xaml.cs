@@ -193,7 +193,12 @@ namespace torreTec.Views.Services
                     }
 
 
-                    TapGestureRecognizer[] TapGestureRecognizer = new TapGestureRecognizer[10];
+                    TapGestureRecognizer[] TapGestureRecognizer = new TapGestureRecognizer[listOfOrderSubMenuItem.Count];
+                    image = new Image[listOfOrderSubMenuItem.Count];
+                    label = new Label[listOfOrderSubMenuItem.Count];
+                    frame = new Frame[listOfOrderSubMenuItem.Count];
+                    key = new string[listOfOrderSubMenuItem.Count];
+                    stack = new StackLayout[listOfOrderSubMenuItem.Count];
 
                     stacklayout.Spacing = 10;
                     Grid grid = new Grid
@@ -379,7 +384,10 @@ namespace torreTec.Views.Services
                 {
                     // Keys are rebuilt here, so a tap looks up the meter number of this page's
                     // accounts.
-                    key = new string[10];
+                    key = new string[listOfServicesAccountItem.Count];
+                    image = new Image[listOfServicesAccountItem.Count];
+                    label = new Label[listOfServicesAccountItem.Count];
+                    stack = new StackLayout[listOfServicesAccountItem.Count];
                     int rows;
                     if (listOfServicesAccountItem.Count % 2 == 0)
                     {
@@ -391,7 +399,7 @@ namespace torreTec.Views.Services
                     }
 
 
-                    TapGestureRecognizer[] TapGestureRecognizer = new TapGestureRecognizer[10];
+                    TapGestureRecognizer[] TapGestureRecognizer = new TapGestureRecognizer[listOfServicesAccountItem.Count];
 
                     stacklayout.Spacing = 10;
                     Grid grid = new Grid
