@@ -51,10 +51,10 @@ namespace torreTec.Model
             {
                 if (!string.IsNullOrEmpty(receiptResponse.IconIamge))
                 {
-                    // Relative paths get the "urlMode" prefix, while values that start with "http"
+                    // Relative paths get the base "urlMode" names, while values that start with "http"
                     // are kept as they are. Uri construction throws when the result is not
                     // absolute.
-                    IconImageAR.Source = ImageSource.FromUri(new Uri(receiptResponse.IconIamge.StartsWith("http") ? receiptResponse.IconIamge : new Config.ConfigClass().GetKey("urlMode") + receiptResponse.IconIamge));
+                    IconImageAR.Source = ImageSource.FromUri(new Uri(receiptResponse.IconIamge.StartsWith("http") ? receiptResponse.IconIamge : new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + receiptResponse.IconIamge));
                 }
                 else
                 {

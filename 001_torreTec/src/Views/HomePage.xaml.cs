@@ -593,10 +593,9 @@ namespace torreTec.Views
                             }
                             else
                             {
-                                // Relative URLs are prefixed here with the value stored under key
-                                // "2", while the key "0"/"1" branch below resolves the prefix
-                                // indirectly through the value of "urlMode".
-                                url = new Config.ConfigClass().GetKey("2") + this.url[i];
+                                // Relative URLs are prefixed with the base named by "urlMode", as in
+                                // the key "0"/"1" branch below.
+                                url = new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + this.url[i];
                             }
 
                             var view = new ExtraMenu.WebViewPage(url, LangID.ToString());

@@ -222,7 +222,7 @@ namespace torreTec.Views
                     RCA.setUrl(new ConfigClass().GetKey("urlMode"));
                     MainMenu = new List<menuItem>();
                     string result = await RCA.GetMainMenu(1);
-                    arr = result.Split(new Char[] { ',' });
+                    arr = result.Split('$')[0].Split(new Char[] { ',' });
 
                 }
                 load.IsRunning = false;
@@ -318,9 +318,8 @@ namespace torreTec.Views
                             
                             label[i2] = new Label();
                             stackMenu[i2] = new StackLayout();
-                            // Tiles always start with the Arabic label; language() switches them
-                            // later.
-                            label[i2].Text = i.LabelNameAR;
+                            // Tiles start in the page's language; language() switches them later.
+                            label[i2].Text = LangID == 2 ? i.LabelNameAR : i.LabelNameEN;
                             label[i2].Style = (Style)Xamarin.Forms.Application.Current.Resources["labelStyle"];
                             label[i2].FontSize = Convert.ToInt32(new ConfigClass().GetKey("MenuFontSize"));
                             label[i2].TextColor = Color.FromHex(new ConfigClass().GetKey("MenuTextColor"));

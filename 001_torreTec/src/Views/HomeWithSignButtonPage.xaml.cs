@@ -183,8 +183,8 @@ namespace torreTec.Views
                     {
                         // The reply can hold extra parts separated by '$'. These are the menu
                         // reply, the sign-in image and the header icon, in that order. A reply
-                        // with a '$' but fewer than three parts throws an index error here. The
-                        // full string, not just ss[0], is then split on ',' below.
+                        // with a '$' but fewer than three parts throws an index error here. Only
+                        // the menu part kept in App.HomeResponse is split on ',' below.
                         var arr2 = await client.GetMainMenu(1);
                         if (arr2.Contains("$"))
                         {
@@ -200,7 +200,7 @@ namespace torreTec.Views
                             App.HomeResponse = arr2;
 
                         }
-                        arr = arr2.Split(',');
+                        arr = App.HomeResponse.Split(',');
                     }
                 }
 
@@ -334,7 +334,7 @@ namespace torreTec.Views
                             Image IV = image[index] = new Image();
                             Label ILBL = label[index] = new Label();
                             StackLayout SL = hStackLayout[index] = new StackLayout(); 
-                            ILBL.Text = Items.LabelNameAR;
+                            ILBL.Text = LangID == 2 ? Items.LabelNameAR : Items.LabelNameEN;
                             ILBL.Style = (Style)Application.Current.Resources["labelStyle"];
                             ILBL.FontSize = Convert.ToInt32(new ConfigClass().GetKey("MenuFontSize"));
                            
@@ -349,7 +349,7 @@ namespace torreTec.Views
                             }
                             else
                             {
-                                IV.Source = ImageSource.FromUri(new Uri(new ConfigClass().GetKey("urlMode") + Items.imageIconURL));
+                                IV.Source = ImageSource.FromUri(new Uri(new ConfigClass().GetKey(new ConfigClass().GetKey("urlMode")) + Items.imageIconURL));
                             }
 
                             IV.Style = (Style)Application.Current.Resources["buttonStyle"];
@@ -596,9 +596,8 @@ namespace torreTec.Views
                             }
                             else
                             {
-                                // Here the base comes from config key "2", not from the "urlMode"
-                                // lookup used by the other branches.
-                                url = (new ConfigClass().GetKey("2") + this.url[i]);
+                                // The base comes from the "urlMode" lookup, as in the other branches.
+                                url = (new ConfigClass().GetKey(new ConfigClass().GetKey("urlMode")) + this.url[i]);
                             }
                             var webViewPage = new ExtraMenu.WebViewPage(url, LangID.ToString());
                             await Navigation.PushModalAsync(webViewPage);

@@ -70,9 +70,9 @@ namespace torreTec.Views.Login
                 // "-1" marks no configured background, as with App.LoginImage above.
                 if (!String.IsNullOrEmpty(bgUrl) && !bgUrl.Equals("-1"))
                 {
-                    // Relative paths are prefixed with the "urlMode" config value itself, while
-                    // the web-page handlers below look that value up again as a key.
-                    LoginBg.Source = ImageSource.FromUri(new Uri(bgUrl.StartsWith("http") ? bgUrl : new ConfigClass().GetKey("urlMode") + bgUrl));
+                    // Relative paths are prefixed with the base named by the "urlMode" key, as in
+                    // the web-page handlers below.
+                    LoginBg.Source = ImageSource.FromUri(new Uri(bgUrl.StartsWith("http") ? bgUrl : new ConfigClass().GetKey(new ConfigClass().GetKey("urlMode")) + bgUrl));
                 }
                 else
                 {
