@@ -207,8 +207,7 @@ namespace torreTec.Views
 
                     loading.IsVisible = false;
                     ReloadButton.IsVisible = false;
-                    // Slots for at most 15 items. A 16th menu item overruns these arrays and ends
-                    // in the catch alert, so the server menu must stay within 15 entries.
+                    // Slots for 15 items; the grid branch resizes them to the menu length.
                     image = new Image[15];
                     label = new Label[15];
                     load.IsVisible = false;
@@ -294,9 +293,15 @@ namespace torreTec.Views
                             k = (MainMenu.Count / HomeMenuColumnNmber) + 1;
                         }
 
-                        var gestureRecognizers = new TapGestureRecognizer[20];
+                        var gestureRecognizers = new TapGestureRecognizer[MainMenu.Count];
 
-                        var imageStack = new StackLayout[20];
+                        var imageStack = new StackLayout[MainMenu.Count];
+                        image = new Image[MainMenu.Count];
+                        label = new Label[MainMenu.Count];
+                        stack = new StackLayout[MainMenu.Count];
+                        keys = new string[MainMenu.Count];
+                        keys2 = new string[MainMenu.Count];
+                        url = new string[MainMenu.Count];
                         var HomeMainStack = new Grid()
                         {
                             RowSpacing = 3,
@@ -571,9 +576,9 @@ namespace torreTec.Views
         {
             try
             {
-                // Scans a fixed 15 slots, the size of keys, keys2 and url. A null stack slot never
+                // Scans all slots, the size of keys, keys2 and url. A null stack slot never
                 // equals the sender, so unused slots are skipped.
-                for (int i = 0; i < 15; i++)
+                for (int i = 0; i < stack.Length; i++)
                 {
                     // Matches by reference against the stacks built in the grid branch; only those
                     // stacks carry this handler's recognizer with the sender being the stack

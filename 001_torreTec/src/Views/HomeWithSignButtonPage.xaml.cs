@@ -263,9 +263,9 @@ namespace torreTec.Views
                         stacklayout.IsVisible = false;
                         Menus menusItem = new Menus();
 
-                        // Holds at most 10 recognizers, and image holds 15. More positioned items
+                        // Holds as many recognizers as image holds, 15. More positioned items
                         // than that throws inside the loop and ends up in the catch alert.
-                        TapGestureRecognizer[] tapGestureRecognizer = new TapGestureRecognizer[10];
+                        TapGestureRecognizer[] tapGestureRecognizer = new TapGestureRecognizer[image.Length];
                         menusItem = await client.GetMenusListAsync();
                         var i = 0;
                         if (menusItem.Status.Equals("00"))
@@ -309,8 +309,14 @@ namespace torreTec.Views
                         else
                         { X = MainMenu.Count / HomeMenuColumnNmber + 1; }
 
-                        TapGestureRecognizer[] tapGestureRecognizers = new TapGestureRecognizer[20];
-                        StackLayout[] hStackLayout = new StackLayout[20];
+                        TapGestureRecognizer[] tapGestureRecognizers = new TapGestureRecognizer[MainMenu.Count];
+                        StackLayout[] hStackLayout = new StackLayout[MainMenu.Count];
+                        image = new Image[MainMenu.Count];
+                        label = new Label[MainMenu.Count];
+                        stack = new StackLayout[MainMenu.Count];
+                        keys = new string[MainMenu.Count];
+                        keys2 = new string[MainMenu.Count];
+                        url = new string[MainMenu.Count];
                         Grid grid = new Grid
                         {
                             RowSpacing=3,
@@ -329,8 +335,7 @@ namespace torreTec.Views
                         {
                             // image, label and hStackLayout share index with stack and keys. That
                             // shared index lets TapGestureRecognizer_Tapped and language() map a
-                            // position back to its menu item. image and label hold 15 slots,
-                            // hStackLayout and stack hold 20.
+                            // position back to its menu item. All hold one slot per menu item.
                             Image IV = image[index] = new Image();
                             Label ILBL = label[index] = new Label();
                             StackLayout SL = hStackLayout[index] = new StackLayout(); 
@@ -575,15 +580,14 @@ namespace torreTec.Views
         }
 
         /// <summary>
-        /// Finds the tapped cell by comparing the sender against the grid cells in stack, so only
-        /// index 0 to 14 is checked. keys, keys2 and url hold 15 slots and line up with stack by
-        /// index. A grid of more than 15 items overflows those arrays while it is being built.
+        /// Finds the tapped cell by comparing the sender against the grid cells in stack. keys,
+        /// keys2 and url line up with stack by index, one slot per grid item.
         /// </summary>
         private async void TapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
             try
             {
-                for (int i = 0; i < 15; i++)
+                for (int i = 0; i < stack.Length; i++)
                 {
                     if (sender == stack[i])
                     {
