@@ -24,6 +24,7 @@ namespace torreTec.AltViews
         {
             InitializeComponent();
             int SystemLang = System.Int32.Parse(App.SystemLang);
+            langId = SystemLang;
             username.HorizontalTextAlignment = TextAlignment.Center;
             butPassword.HorizontalTextAlignment = TextAlignment.Center;
             lblSaveName.Text = SystemLang == 1 ? new ConfigClass().GetKey("SaveUserNameLabelEN") : new ConfigClass().GetKey("SaveUserNameLabelAR");
@@ -95,8 +96,7 @@ namespace torreTec.AltViews
             string RForgatePasswordKey = new ConfigClass().GetKey("ForgatePasswordUrl");
             RForgatePasswordKey = RForgatePasswordKey.Contains("http") ? RForgatePasswordKey : new ConfigClass().GetKey(new ConfigClass().GetKey("urlMode")) + RForgatePasswordKey;
 
-            // langId starts at 1 and is never changed here, so the page always receives "1",
-            // whatever SystemLang is.
+            // langId is SystemLang, set when the page is made.
             var view = new WebViewPage(RForgatePasswordKey, langId.ToString());
             await Navigation.PushModalAsync(view);
         }
