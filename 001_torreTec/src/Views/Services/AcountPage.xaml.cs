@@ -333,6 +333,7 @@ namespace torreTec.Views.Services
                         // comma-separated list with the result code first.
                         responses = responses.Replace("\"}", "");
                         string[] arrayResponse = responses.Split(',');
+                        await Navigation.RemovePopupPageAsync(loadingPage);
                         if (arrayResponse[0].Equals("00"))
                         {
                             accountInfo[13] = firstParameter;
