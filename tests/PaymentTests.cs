@@ -47,6 +47,11 @@ namespace torreTec.Tests
             Phone.Tap(screen, "(Pranter)");   // the code scanned above is no part of the receipt
             Assert.Contains("java: com/galraren/library/smartpos/printer/Printer.printStr(Ljava/lang/String;)I(\"To account: 100200301 Demo User\")", JavaHost.Journal);
             Assert.DoesNotContain(JavaHost.Journal, line => line.Contains("printQRCode"));
+
+            ErpServer.Field note = Phone.Bank.Data.Services.Single(s => s.Id == "0101").Form2.Single(f => f.Key == "Note");
+            note.Type = "5";   // a button group after the account picker: the button chosen goes with the request
+            note.Values = "Rent*Rent*Rent!";
+            Assert.Contains("Note: Rent", Phone.Type("back", "back", "10", "8=1", "10=50", "12", "13", "yes"));
         }
 
         [Fact]
@@ -162,6 +167,11 @@ namespace torreTec.Tests
             screen = Phone.Type("4", "5=100200300", "7", "5=1", "7=10", "10", "yes");   // Transfer to an account, beneficiary, Go, pay
             Assert.Contains("To account: 100200300 Demo User", screen);
             Assert.Contains(" login ", User("omar").Location);
+
+            Environment.SetEnvironmentVariable("TORRETEC_POSITION", "unknown");   // the location lookup fails: the payment goes ahead
+            screen = Phone.Type("back", "10", "yes");
+            Environment.SetEnvironmentVariable("TORRETEC_POSITION", null);
+            Assert.Contains("To account: 100200300 Demo User", screen);
         }
 
         [Fact]
@@ -229,6 +239,8 @@ namespace torreTec.Tests
             var fields = new ConvertResponse().ReceiptView("00,Cheque deposited#image:QUJD#Amount: 1500.00$$$$$0");
             Assert.Equal(new[] { "Cheque deposited", "Image:", "Amount: 1500.00" }, fields.Select(r => r.Responce));
             Assert.Equal("QUJD", fields[1].ImageBase64);
+
+            Assert.Equal("Amount: 1,500,000.00", new ConvertResponse().ReceiptView("00,Amount: 1,500,000.00").Single().Responce);
         }
     }
 }

@@ -59,7 +59,11 @@ namespace torreTec.Tests
         [Fact]
         public void MasterDetailShellSideMenuOpensTheFormItsFlagsNameOnANavigationStack()
         {
-            SignIn();
+            SignIn(data =>
+            {
+                data.Services.Find(s => s.Id == "1032").Parent = "00";   // Exchange rates, a web page, on the side menu
+                data.SideMenu.Add(new ErpServer.SideItem { Menu = "00", Service = "1032", Icon = "rates.png" });
+            });
             // As LoginModelView does when config MainMenuWithMasterDetails is 1.
             // This shell has no dashboard to fill the balance strip; the tabbed sign-in above filled it, so it is emptied.
             string screen = Phone.OnUiThread(() =>
@@ -84,6 +88,11 @@ namespace torreTec.Tests
             screen = Phone.Tap(screen, "(GoButton_Clicked)");
             Assert.Contains("=== modal NavigationPage > SecondInputParameters", screen);
             Assert.Contains("entry: (Enter the amount)", screen);
+
+            // The web page picked next is asked for with its own service ID, not the form's.
+            Phone.Type("back", "back");
+            screen = Phone.Tap(Phone.OnUiThread(() => MessagingCenter.Send(EventArgs.Empty, "OpenMenu")), "Exchange rates");
+            Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx?ServiceID=1032&", screen);
         }
 
         [Fact]

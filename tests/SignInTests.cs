@@ -42,6 +42,10 @@ namespace torreTec.Tests
             Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "8"));
             Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("back", "7", "2"));   // Sign In, then LoginPageMaster's
             Assert.Contains("web: http://127.0.0.1:5055/web/register.aspx", Phone.Type("back", "3"));   // its Register
+
+            Phone.Bank.Data.Home.Add(Phone.Bank.Data.Home[0]);   // the sign-in item last
+            Phone.Bank.Data.Home.RemoveAt(0);
+            Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Tap(Show(() => Bare(new HomePage(2, false))), "| تسجيل الدخول |"));
         }
 
         [Fact]
@@ -110,6 +114,9 @@ namespace torreTec.Tests
             Assert.Contains("-- alert: ادخل كلمة المرور", Phone.Type("yes", "2=demo", "6"));
             Assert.Contains("-- alert: Invalid user name or password", Phone.Type("yes", "3=demo12", "6"));
             Assert.Contains("=== NavigationPage > LoginPage_alt", Phone.Type("yes"));
+
+            Phone.Bank.Data.Users.Find(u => u.UserName == "demo").Connect = "0#1";   // a connectSP reply with fewer fields than it flags
+            Assert.Contains("=== MainTabbedPage", Phone.Type("back", "8", "2=demo", "3=demo123", "6", "no"));   // on a new sign-in page
         }
 
         [Fact]
@@ -145,6 +152,11 @@ namespace torreTec.Tests
             // The sign-in page now speaks omar's language (English), its alerts too.
             Assert.Contains("-- alert: Invalid user name or password (yes/no = OK)", Phone.Type("2=omar", "3=omar12", "6"));
             screen = Phone.Type("yes", "3=omar123", "6");
+
+            // A password with '+' signs in to the same landing page.
+            Phone.Bank.Data.Users.Find(u => u.UserName == "omar").Password = "omar+123";
+            screen = Phone.Type(Phone.Number(screen, "Logout"), "yes", "2=omar", "3=omar+123", "6");
+            Assert.Contains("web: http://127.0.0.1:5055/web/welcome.aspx", screen);
             Assert.Contains("=== NavigationPage > MainMenuPage", Phone.Type(Phone.Number(screen, "Menu | [menu.png]"), "no"));
         }
 
@@ -164,6 +176,13 @@ namespace torreTec.Tests
             screen = Show(() => Bare(new WelcomePage(reply, account)));
             Assert.Contains("-- alert: Note: Are Sure you Want Exit?", Phone.Type(Phone.Number(screen, "Logout | [logout.png]")));
             Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
+
+            List<ErpServer.MenuItem> menu = Phone.Bank.Data.Menu;
+            Phone.Bank.Data.Menu = null;   // the menu request fails: its alert, then no loading popup over the Reload button
+            screen = Phone.Type(Phone.Number(Show(() => Bare(new WelcomePage(reply, account))), "Menu | [menu.png]"), "yes");
+            Assert.Contains("button: Reload", screen);
+            Assert.DoesNotContain("LoadingPopupPage", screen);
+            Phone.Bank.Data.Menu = menu;
 
             screen = Show(() => Bare(new WelcomePage(reply, account)));
             App.SesstionNow = (DateTime.Now.Minute + 60 - App.SesstionTime - 1) % 60;
