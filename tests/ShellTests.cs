@@ -183,6 +183,7 @@ namespace torreTec.Tests
             Assert.Contains("-- alert: You have no accounts", screen);
             screen = Phone.Type("yes");
             Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", screen);
+            Assert.Contains("=== MainTabbedPage > NavigationPage > DashBoardPage", Phone.Tap(screen, "(RightArrow_Tapped)"));   // no accounts to turn to
 
             screen = Phone.Tap(Phone.Tap(Phone.Type("1"), "My accounts"), "Balance inquiry");
             Assert.Contains("=== MainTabbedPage > NavigationPage > AcountPage", screen);
@@ -190,6 +191,17 @@ namespace torreTec.Tests
             screen = Phone.Type("yes");
             Assert.Contains("=== MainTabbedPage > NavigationPage > SubMenuPage", screen);
             Assert.Contains("Balances of all accounts", screen);
+        }
+
+        [Fact]
+        public void AMenuErrorReplyIsShownAndTheTabbedShellStillOpens()
+        {
+            string screen = SignIn(data => data.Menu = null);
+
+            Assert.Contains("=== MainTabbedPage", screen);
+            Assert.Contains("-- alert: This menu is empty", screen);
+            Assert.Contains("-- alert: This menu is empty", Phone.Type("yes"));   // the services tab says it too
+            Assert.DoesNotContain("-- alert:", Phone.Type("yes"));
         }
     }
 }
