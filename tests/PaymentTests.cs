@@ -7,7 +7,7 @@ using Xunit;
 
 namespace torreTec.Tests
 {
-    /// <summary>Services, payments and receipts (issue 6), as demo (or omar) does them on the phone.</summary>
+    /// <summary>Services, payments and receipts, as demo (or omar) does them on the phone.</summary>
     public class PaymentTests
     {
         static ErpServer.User User(string name) => Phone.Bank.Data.Users.Single(u => u.UserName == name);

@@ -38,7 +38,7 @@ namespace torreTec.ViewModel
         public static string Encrypt(string data, string Key)
         {
             var salt = Convert.FromBase64String("AAAAAAAAAAAAAAAAAAAAAA==");
-            var key = Convert.FromBase64String(Convert.ToBase64String(Crypto.EncryptAes(data, Key, salt)));
+            var key = Crypto.EncryptAes(data, Key, salt);
             return Encode(Convert.ToBase64String(key));
         }
         /// <param name="st">string</param>

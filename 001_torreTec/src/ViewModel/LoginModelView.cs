@@ -242,7 +242,7 @@ namespace torreTec.ViewModel
                     string EncryptKey = new ConfigClass().GetKey("EncryptKey");
 
                     // ReCheck Validate User
-                    int IsEncrypt = string.IsNullOrEmpty(new ConfigClass().GetKey("PasswordIsEncrypt")) ? int.Parse("1") : int.Parse(new ConfigClass().GetKey("PasswordIsEncrypt"));
+                    int IsEncrypt = string.IsNullOrEmpty(new ConfigClass().GetKey("PasswordIsEncrypt")) ? 1 : int.Parse(new ConfigClass().GetKey("PasswordIsEncrypt"));
                     string MyPassword = Password;
 
                     if (IsEncrypt == 1)
