@@ -729,9 +729,8 @@ namespace torreTec.Views.Services
                         // text is "details".
                         respose = respose.Replace("{\"d\":\"", "");
                         respose = respose.Replace("\"}", "");
-                        string country = respose;
                         ResponseCode = respose.Substring(0, 2);
-                        ResponseTxt = country.Substring(3, country.Length - 3);
+                        ResponseTxt = respose.Substring(3, respose.Length - 3);
 
                         string[] arrayResponse = respose.Split(',');
                         await Navigation.RemovePopupPageAsync(loadingPage);
@@ -767,24 +766,20 @@ namespace torreTec.Views.Services
                                 respose = await client.PostAsync(new CustomJsonClass().GetJsonReguset(AccountInfo, firstParameter), "Payment.aspx/Payment");
                                 respose = respose.Replace("{\"d\":\"", "");
                                 respose = respose.Replace("\"}", "");
-                                string country = respose;
-                                // In this branch the variables are the other way round:
-                                // ResponseTxt holds the two-char code and ResponseCode holds the
-                                // text after the comma.
-                                ResponseTxt = respose.Substring(0, 2);
-                                ResponseCode = country.Substring(3, country.Length - 3);
+                                ResponseCode = respose.Substring(0, 2);
+                                ResponseTxt = respose.Substring(3, respose.Length - 3);
                                 string[] arrayResponse = respose.Split(',');
                                 this.load.IsVisible = false;
                                 await Navigation.RemovePopupPageAsync(loadingPage);
 
-                                if (ResponseTxt.Equals("00"))
+                                if (ResponseCode.Equals("00"))
                                 {
                                     Paymentprocessing = false;
                                     // With an expired password, the successful result is shown and
                                     // the user is logged out instead of going to a receipt.
                                     if (App.IsPasswordExpared)
                                     {
-                                        await DisplayAlert(new txtClass(AccountInfo[4]).ConFormation, ResponseCode, new txtClass(AccountInfo[4]).okBtn);
+                                        await DisplayAlert(new txtClass(AccountInfo[4]).ConFormation, ResponseTxt, new txtClass(AccountInfo[4]).okBtn);
                                         new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
                                     }
                                     else
@@ -814,24 +809,24 @@ namespace torreTec.Views.Services
                                         // least 16 fields, field 15 set to "1" selects
                                         // ServiceReciptPage. Otherwise, or with fewer fields,
                                         // ReceiptPage is used.
-                                        string[] transId = ResponseCode.Split('$');
+                                        string[] transId = ResponseTxt.Split('$');
                                         if (transId.Length >= 16)
                                         {
                                             if (transId[15].Equals("1"))
                                             {
-                                                ServiceReciptPage serviceRecipt = new ServiceReciptPage(ResponseCode, 1, AccountInfo);
+                                                ServiceReciptPage serviceRecipt = new ServiceReciptPage(ResponseTxt, 1, AccountInfo);
                                                 await Navigation.PushAsync(serviceRecipt);
                                             }
                                             else
                                             {
 
-                                                ReceiptPage reginion = new ReceiptPage(ResponseCode, 1, AccountInfo);
+                                                ReceiptPage reginion = new ReceiptPage(ResponseTxt, 1, AccountInfo);
                                                 await Navigation.PushAsync(reginion);
                                             }
                                         }
                                         else
                                         {
-                                            ReceiptPage reginion = new ReceiptPage(ResponseCode, 1, AccountInfo);
+                                            ReceiptPage reginion = new ReceiptPage(ResponseTxt, 1, AccountInfo);
                                             await Navigation.PushAsync(reginion);
                                         }
                                     }
