@@ -30,7 +30,7 @@ namespace torreTec.Views.Services
         string[] AccountInfo = new string[15];
         string[] param = new string[10];
         DateTime[] date = new DateTime[50];
-        string[] lagID = new string[50];
+        string[] optionValues = new string[50];
         bool Qr,SecandQR, Photo;
         string languageID = "";
         string[] ExtraUrl;
@@ -435,7 +435,7 @@ namespace torreTec.Views.Services
                             button[buttonIndex].BackgroundColor = Color.FromHex("#eef0f0");
                             button[buttonIndex].Margin = new Thickness(0,0,0,-15);
 
-                            lagID[buttonIndex] = paramterValue.value;
+                            optionValues[buttonIndex] = paramterValue.value;
                             mainStack.Children.Add(button[buttonIndex]);
 
                             buttonIndex++;
@@ -550,9 +550,9 @@ namespace torreTec.Views.Services
                 {
                     button[i].BackgroundColor = Color.FromHex(   new ConfigClass().GetKey("color"));
                     button[i].TextColor = Color.FromHex(new ConfigClass().GetKey("headerTextcolor"));
-                    // lagID runs in step with the button array, and both are filled at the same
-                    // buttonIndex. lagID has the same 50 slots as the button array.
-                    languageID = lagID[i];
+                    // optionValues runs in step with the button array, and both are filled at the same
+                    // buttonIndex. optionValues has the same 50 slots as the button array.
+                    languageID = optionValues[i];
                 }
 
 

@@ -41,7 +41,7 @@ namespace torreTec.Views.Services
         SignaturePadView[] SignaturePad = new SignaturePadView[50];
         string[] param = new string[50];
         DateTime[] date = new DateTime[50];
-        string[] lagID = new string[50];
+        string[] optionValues = new string[50];
         bool[] notNull = new bool[50];
         string languageID = "-1";
         RestClient_API client = new RestClient_API();
@@ -347,7 +347,7 @@ namespace torreTec.Views.Services
                         indexOfEntery = index;
                     }
 
-                    // Types 2 and 5 become rows of choice buttons. buttonIndex and lagID run
+                    // Types 2 and 5 become rows of choice buttons. buttonIndex and optionValues run
                     // across all button groups on the page, so the total number of buttons, not
                     // the number per group, must stay within 50.
                     if (item.ParametertypeID.Equals("2") || item.ParametertypeID.Equals("5"))
@@ -382,10 +382,10 @@ namespace torreTec.Views.Services
                             button[buttonIndex].Clicked += button_Clicked;
                             button[buttonIndex].BackgroundColor = Color.FromHex("#C62032");
                             button[buttonIndex].Margin = new Thickness(0, 0, 0, -15);
-                            // lagID keeps each button's submitted value in step with its slot in
+                            // optionValues keeps each button's submitted value in step with its slot in
                             // the button array. button_Clicked uses this to turn the tapped button
                             // into languageID.
-                            lagID[buttonIndex] = value.value;
+                            optionValues[buttonIndex] = value.value;
                             mainStack.Children.Add(button[buttonIndex]);
                             buttonIndex++;
                         }
@@ -508,7 +508,7 @@ namespace torreTec.Views.Services
                 {
                     button[i].BackgroundColor = Color.FromHex(new ConfigClass().GetKey("color"));
                     button[i].TextColor = Color.FromHex(new ConfigClass().GetKey("headerTextcolor"));
-                    languageID = lagID[i];
+                    languageID = optionValues[i];
                 }
             }
         }
