@@ -65,21 +65,21 @@ namespace torreTec.AltViews
         #region Events
         async void NewUser_Clicked(object sender, EventArgs e)
         {
-            var xzz = new Config.ConfigClass().GetKey("RegisterNewUseUrl");
+            var url = new Config.ConfigClass().GetKey("RegisterNewUseUrl");
             // A value without "http" is treated as relative: the key named by "urlMode" is looked
             // up and its value is prefixed to it.
-            xzz = xzz.Contains("http") ? xzz : new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + xzz;
+            url = url.Contains("http") ? url : new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + url;
 
-            var newPage = new Views.ExtraMenu.WebViewPage(xzz, langId.ToString());           
+            var newPage = new Views.ExtraMenu.WebViewPage(url, langId.ToString());           
             await Navigation.PushModalAsync(newPage);
         }
 
         async void ForgatePassword_Clicked(object sender, EventArgs e)
         {
-            var xzz = new Config.ConfigClass().GetKey("ForgatePasswordUrl");
-            xzz = xzz.Contains("http") ? xzz : new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + xzz;
+            var url = new Config.ConfigClass().GetKey("ForgatePasswordUrl");
+            url = url.Contains("http") ? url : new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + url;
 
-            var newPage = new Views.ExtraMenu.WebViewPage(xzz, langId.ToString());
+            var newPage = new Views.ExtraMenu.WebViewPage(url, langId.ToString());
             await Navigation.PushModalAsync(newPage);
         }
         #endregion

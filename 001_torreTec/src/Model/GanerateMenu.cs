@@ -41,22 +41,22 @@ namespace torreTec.Model
             int r = 0;
 
             int c = 0;
-            int tt = 0;
+            int index = 0;
             foreach (MenuItem menuItem in MainMenu)
             {
-                image[tt] = new Image();
-                label[tt] = new Label();
-                Trecognizer[tt] = new TapGestureRecognizer();
+                image[index] = new Image();
+                label[index] = new Label();
+                Trecognizer[index] = new TapGestureRecognizer();
                 // The tap handler is empty, so tapping a tile currently does nothing.
-                Trecognizer[tt].Tapped += (s, e) =>
+                Trecognizer[index].Tapped += (s, e) =>
                 {
                 };
-                image[tt].GestureRecognizers.Add(Trecognizer[tt]);
-                st[tt] = new StackLayout();
-                st[tt].Children.Add(image[tt]);
-                st[tt].Children.Add(label[tt]);
+                image[index].GestureRecognizers.Add(Trecognizer[index]);
+                st[index] = new StackLayout();
+                st[index].Children.Add(image[index]);
+                st[index].Children.Add(label[index]);
 
-                g.Children.Add(st[tt], c, r);
+                g.Children.Add(st[index], c, r);
                 // Fills left then right before moving down. For example, item 3 (index 2) lands at
                 // column 0, row 1.
                 if (c == 0)
@@ -68,7 +68,7 @@ namespace torreTec.Model
                     c = 0;
                     r++;
                 }
-                tt++;
+                index++;
             }
             return g;
         }

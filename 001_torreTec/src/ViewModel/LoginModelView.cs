@@ -286,22 +286,22 @@ namespace torreTec.ViewModel
 
                         App.SystemLang = AccountInfo[4];
 
-                        string mmm = "";
+                        string cultureName = "";
                         if (AccountInfo[4].Equals("1"))
                         {
-                            mmm = "en";
+                            cultureName = "en";
                         }
                         else
                         {
-                            mmm = "ar";
+                            cultureName = "ar";
                         }
 
-                        System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new CultureInfo(mmm);
+                        System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new CultureInfo(cultureName);
 
                         if (RunLocationTOLogin)
                         {
-                            string mm = "UserName=" + AccountInfo[0] + "&FullName=" + welcome[2] + "&longitude=" + position.Longitude + "&latitude=" + position.Latitude + "&Time=" + position.Timestamp + "&Tel=" + welcome[3] + "&LocationFrom=login&transactionID=0";
-                            await client.setUserLocation(mm);
+                            string locationRequest = "UserName=" + AccountInfo[0] + "&FullName=" + welcome[2] + "&longitude=" + position.Longitude + "&latitude=" + position.Latitude + "&Time=" + position.Timestamp + "&Tel=" + welcome[3] + "&LocationFrom=login&transactionID=0";
+                            await client.setUserLocation(locationRequest);
                         }
 
                         // Setup Session Time

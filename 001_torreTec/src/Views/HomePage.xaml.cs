@@ -385,7 +385,7 @@ namespace torreTec.Views
 
                                 image[ic].HeightRequest = image[ic].WidthRequest = 32;
                                 label[ic].Margin = new Thickness(0, 16, 0, 0);
-                                var xxx = new Frame
+                                var tileFrame = new Frame
                                 {
                                     BackgroundColor = Color.White,
                                     Padding = 8,
@@ -393,14 +393,14 @@ namespace torreTec.Views
                                     VerticalOptions = LayoutOptions.Start
                                 };
 
-                                xxx.Margin = new Thickness(8);
-                                xxx.WidthRequest = xxx.HeightRequest = nWidth;
+                                tileFrame.Margin = new Thickness(8);
+                                tileFrame.WidthRequest = tileFrame.HeightRequest = nWidth;
                                 label[ic].TextColor = Color.FromHex("#C62032");
 
-                                xxx.Content = stack[ic];
+                                tileFrame.Content = stack[ic];
                                 HomeMainStack.VerticalOptions = LayoutOptions.Start;
 
-                                HomeMainStack.Children.Add(xxx, cw, rw);
+                                HomeMainStack.Children.Add(tileFrame, cw, rw);
                             } 
                             else
                                 HomeMainStack.Children.Add(stack[ic], cw, rw);

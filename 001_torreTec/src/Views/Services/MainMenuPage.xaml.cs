@@ -656,8 +656,8 @@ namespace torreTec.Views.Services
             client.setUrl(AccountInfo[2]);
 
             AccountInfo[5] = ServiceId;
-            var rr = new CustomJsonClass().GetJsonReguset(AccountInfo, "{}");
-            string response = await client.PostAsync(rr, "Payment.aspx/Payment");
+            var request = new CustomJsonClass().GetJsonReguset(AccountInfo, "{}");
+            string response = await client.PostAsync(request, "Payment.aspx/Payment");
             response = response.Replace("{\"d\":\"", "")
            .Replace("\"}", "");
 

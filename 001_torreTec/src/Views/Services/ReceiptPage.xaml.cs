@@ -241,11 +241,11 @@ namespace torreTec.Views.Services
                         // the text.
                         if (Result[i].Responce.Contains("Image:"))
                         {
-                            string sss = Result[i].Responce.Remove(0, 6);
+                            string caption = Result[i].Responce.Remove(0, 6);
 
                             stackLayout1[i].Children.Add(new Label
                             {
-                                Text = sss,
+                                Text = caption,
                                 HorizontalTextAlignment = TextAlignment.Start,
                                 Margin = new Thickness(10, 0, 10, 0),
                                 Style= (Style)Xamarin.Forms.Application.Current.Resources["labelStyle"],
