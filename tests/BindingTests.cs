@@ -27,7 +27,7 @@ using Xunit;
 namespace torreTec.Tests
 {
     /// <summary>
-    /// One call per group of the device SDK binding (003): what reaches the host (its journal line: Java class,
+    /// One call per group of the device SDK binding (Com.Galraren): what reaches the host (its journal line: Java class,
     /// method, signature, arguments) and what the host's answer comes back as.
     /// </summary>
     public class BindingTests

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android: the namespaces 003 imports and takes no type from (each needs one type to exist).
+// Stand-in for Mono.Android: the namespaces Com.Galraren imports and takes no type from (each needs one type to exist).
 namespace Android.Locations { internal static class NamespaceAnchor { } }
 namespace Android.Nfc { internal static class NamespaceAnchor { } }
 namespace Android.Provider { internal static class NamespaceAnchor { } }
