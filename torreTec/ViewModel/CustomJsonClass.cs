@@ -1,3 +1,5 @@
+using System.Text;
+
 namespace torreTec.ViewModel
 {
     public class CustomJsonClass
@@ -17,15 +19,24 @@ namespace torreTec.ViewModel
             return final;
         }
 
-        private static string JsonEscape(string s)
+        internal static string JsonEscape(string value)
         {
-            if (s == null) return s;
-            var sb = new System.Text.StringBuilder();
-            foreach (char c in s)
+            if (value == null)
+                return value;
+            StringBuilder sb = new StringBuilder(value.Length);
+            foreach (char c in value)
             {
-                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
-                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else sb.Append(c);
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    default:
+                        if (c < 0x20)
+                            sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        else
+                            sb.Append(c);
+                        break;
+                }
             }
             return sb.ToString();
         }

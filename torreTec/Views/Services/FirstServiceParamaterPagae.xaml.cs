@@ -86,27 +86,6 @@ namespace torreTec.Views.Services
             // throws a FormatException out of the constructor.
             Convert.ToInt32(String.IsNullOrEmpty(new ConfigClass().GetKey("OtherPageIsColor")) ? "0" : new ConfigClass().GetKey("OtherPageIsColor"));
         }
-        private static string JsonEscape(string value)
-        {
-            if (value == null)
-                return value;
-            StringBuilder sb = new StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    default:
-                        if (c < 0x20)
-                            sb.Append("\\u").Append(((int)c).ToString("x4"));
-                        else
-                            sb.Append(c);
-                        break;
-                }
-            }
-            return sb.ToString();
-        }
 
         /// <summary>
         /// On iOS, Arabic labels align to End; on other platforms they align to Start.
@@ -647,7 +626,7 @@ namespace torreTec.Views.Services
                 // same time. Checking Qr first keeps ExtraUrl from being read while it is null.
                 if (Qr && ExtraUrl[1].Equals("1"))
                 {
-                    json += "\"QRData\":\"" + JsonEscape(App.QrData) + "\",";
+                    json += "\"QRData\":\"" + CustomJsonClass.JsonEscape(App.QrData) + "\",";
 
                 }
                 if (Photo)
@@ -663,7 +642,7 @@ namespace torreTec.Views.Services
                     {
 
                         string text = _entryOutlined[i].Text;
-                        json += "\"" + item.ParameterKeyName + "\"" + ":" + "\"" + JsonEscape(text) + "\",";
+                        json += "\"" + item.ParameterKeyName + "\"" + ":" + "\"" + CustomJsonClass.JsonEscape(text) + "\",";
                         // Values in urlstring and languageParamater are appended raw, without URL
                         // encoding. Type 11 and type 12 fields (the latter entered as passwords)
                         // go only to json and urlstring, never to languageParamater.
@@ -684,14 +663,14 @@ namespace torreTec.Views.Services
                     {
 
                         string text = _entryOutlined[i].Text;
-                        json += "\"" + item.ParameterKeyName + "\"" + ":" + "\"" + JsonEscape(text) + "\",";
+                        json += "\"" + item.ParameterKeyName + "\"" + ":" + "\"" + CustomJsonClass.JsonEscape(text) + "\",";
                         urlstring += item.ParameterKeyName + "=" + text + "&";
                     }
                     else if (item.ParametertypeID.Equals("12"))
                     {
 
                         string text = _entryOutlined[i].Text;
-                        json += "\"" + item.ParameterKeyName + "\"" + ":" + "\"" + JsonEscape(text) + "\",";
+                        json += "\"" + item.ParameterKeyName + "\"" + ":" + "\"" + CustomJsonClass.JsonEscape(text) + "\",";
                         urlstring += item.ParameterKeyName + "=" + text + "&";
                     }
                     else if (item.ParametertypeID.Equals("5"))
