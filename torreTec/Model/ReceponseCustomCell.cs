@@ -53,8 +53,8 @@ namespace torreTec.Model
                 if (!string.IsNullOrEmpty(receiptResponse.IconIamge) )
                 {
                     // Values that start with "http" are used as given; others are prefixed with
-                    // the base that the "urlMode" setting names. new Uri throws when the joined text is not an
-                    // absolute URI.
+                    // the base that the "urlMode" setting names. new Uri throws when the joined
+                    // text is not an absolute URI.
                     IconImage.Source = ImageSource.FromUri(new Uri(receiptResponse.IconIamge.StartsWith("http") ? receiptResponse.IconIamge: new Config.ConfigClass().GetKey(new Config.ConfigClass().GetKey("urlMode")) + receiptResponse.IconIamge));
                 }
                 else
