@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using torreTec.AltViews;
@@ -186,9 +187,11 @@ namespace torreTec.Tests
 
             screen = Show(() => Bare(new WelcomePage(reply, account)));
             App.SesstionNow = (DateTime.Now.Minute + 60 - App.SesstionTime - 1) % 60;
-            // Both the welcome page and the main menu it opens check the session.
-            Assert.Contains("-- alert: Session Timeout: Sorry .. your session has timeout", Phone.Type(Phone.Number(screen, "Menu | [menu.png]")));
-            Assert.Contains("=== LoginPage_alt", Phone.Type("yes", "yes"));
+            // The welcome page asks before it opens the main menu.
+            screen = Phone.Type(Phone.Number(screen, "Menu | [menu.png]"));
+            Assert.Contains("=== NavigationPage > WelcomePage", screen);
+            Assert.Contains("-- alert: Session Timeout: Sorry .. your session has timeout", screen);
+            Assert.Contains("=== LoginPage_alt", Phone.Type("yes"));
         }
 
         [Fact]
@@ -197,6 +200,7 @@ namespace torreTec.Tests
             Plugin.Fingerprint.CrossFingerprint.AskPerson = Screen.AskYesNo;
             Start();
             Phone.Type("8", "2=demo", "3=demo123", "6", "yes");   // the dashboard offers fingerprint sign-in
+            Assert.DoesNotContain("demo123", File.ReadAllText(Path.Combine(Path.GetTempPath(), "torreTec-tests", "settings.xml")));   // the password in secure storage only
 
             string screen = Show(() => Bare(new HomePageWithSignIn(2)));
             Assert.Contains("-- question: torreTec: تسجيل الدخول بالبصمة (yes/no)", screen);

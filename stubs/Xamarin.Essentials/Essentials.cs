@@ -1,8 +1,10 @@
-// Stand-in for Xamarin.Essentials: the network is up, the display is a fixed phone screen, a screenshot is a blank PNG and share requests are recorded.
+// Stand-in for Xamarin.Essentials: the network is up, the display is a fixed phone screen, a screenshot is a blank PNG, share requests are recorded and secure storage is a file of its own.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 
 namespace Xamarin.Essentials
 {
@@ -89,5 +91,49 @@ namespace Xamarin.Essentials
         }
 
         public string FullPath { get; }
+    }
+
+    /// <summary>
+    /// The keystore-backed store of the device: here secure.xml, beside the stored settings (TORRETEC_SETTINGS or
+    /// <LocalApplicationData>/torreTec/settings.xml), apart from them.
+    /// </summary>
+    public static class SecureStorage
+    {
+        static readonly object gate = new object();
+
+        static string PathOf()
+        {
+            string settings = Environment.GetEnvironmentVariable("TORRETEC_SETTINGS");
+            if (string.IsNullOrEmpty(settings))
+                settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "torreTec", "settings.xml");
+            return Path.Combine(Path.GetDirectoryName(settings), "secure.xml");
+        }
+
+        static XDocument Load(string path)
+        {
+            return File.Exists(path) ? XDocument.Load(path) : new XDocument(new XElement("secure"));
+        }
+
+        public static Task<string> GetAsync(string key)
+        {
+            lock (gate)
+                return Task.FromResult(Load(PathOf()).Root.Elements("value").FirstOrDefault(e => (string)e.Attribute("key") == key)?.Value);
+        }
+
+        public static Task SetAsync(string key, string value)
+        {
+            lock (gate)
+            {
+                string path = PathOf();
+                XDocument doc = Load(path);
+                XElement element = doc.Root.Elements("value").FirstOrDefault(e => (string)e.Attribute("key") == key);
+                if (element == null)
+                    doc.Root.Add(element = new XElement("value", new XAttribute("key", key)));
+                element.Value = value;
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                doc.Save(path);
+            }
+            return Task.CompletedTask;
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Helpers/Settings.cs
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
+using Xamarin.Essentials;
 namespace torreTec.Helpers
 {
     /// <summary>
@@ -45,8 +46,8 @@ namespace torreTec.Helpers
         }
         public static string Password
         {
-            get { return AppSettings.GetValueOrDefault("Password", string.Empty); }
-            set { AppSettings.AddOrUpdateValue("Password", value); }
+            get { return SecureStorage.GetAsync("Password").Result ?? string.Empty; }
+            set { SecureStorage.SetAsync("Password", value).Wait(); }
         }
 
         public static bool UserEnableFingerprint
