@@ -92,16 +92,12 @@ namespace torreTec.Views.Login
             if (new ViewModel.SessionClass().SesstionCheck() == true)
             {
 
-                Device.BeginInvokeOnMainThread(async () =>
+                var answer = await DisplayAlert(new ViewModel.txtClass(AccountInfo[4]).sessionTitle, new ViewModel.txtClass(AccountInfo[4]).sessionbody, new ViewModel.txtClass(AccountInfo[4]).okBtn, new ViewModel.txtClass(AccountInfo[4]).NoLabel);
+                if (answer)
                 {
-                    var answer = await DisplayAlert(new ViewModel.txtClass(AccountInfo[4]).sessionTitle, new ViewModel.txtClass(AccountInfo[4]).sessionbody, new ViewModel.txtClass(AccountInfo[4]).okBtn, new ViewModel.txtClass(AccountInfo[4]).NoLabel);
-                    if (answer)
-                    {
-                        new ViewModel.ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
-                        return;
-                    }
-
-                });
+                    new ViewModel.ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
+                    return;
+                }
 
             }
 

@@ -109,19 +109,16 @@ namespace torreTec.Views.Login
             AccountInfo[3] = SystemInfo[36];
             AccountInfo[4] = SystemInfo[40];
             AccountInfo[2] = new ConfigClass().GetKey("urlMode"); ;
-            // The prompt runs on a separate dispatched task and is not awaited, so the main page
-            // below is set straight away whatever the user answers.
+            // The prompt is answered before the main page below is set; a logout ends the tap.
             bool isSave = new SessionClass().SesstionCheck();
             if (isSave)
             {
-                Device.BeginInvokeOnMainThread(async () =>
+                bool responce = await DisplayAlert(new txtClass(AccountInfo[4]).sessionTitle, new txtClass(AccountInfo[4]).sessionbody, new txtClass(AccountInfo[4]).okBtn, new txtClass(AccountInfo[4]).NoLabel);
+                if (responce)
                 {
-                    bool responce = await DisplayAlert(new txtClass(AccountInfo[4]).sessionTitle, new txtClass(AccountInfo[4]).sessionbody, new txtClass(AccountInfo[4]).okBtn, new txtClass(AccountInfo[4]).NoLabel);
-                    if (responce)
-                    {
-                        new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
-                    }
-                });
+                    new ConvertResponse().getLogout(Convert.ToInt32(AccountInfo[4]));
+                    return;
+                }
             }
             var mainMenuWithMasterDetails = new ConfigClass().GetKey("MainMenuWithMasterDetails");
             if (mainMenuWithMasterDetails.Equals("1"))
