@@ -98,7 +98,7 @@ namespace torreTec.Tests
         [Fact]
         public void BrowsingACategoryOpensTheWebPageOfTheServiceTapped()
         {
-            string screen = SignIn();
+            string screen = SignIn(data => data.Services.Find(s => s.Id == "1031").Key2 = "http://127.0.0.1:5055/web/branches.aspx");
 
             screen = Phone.Tap(Phone.Type("1"), "Requests and settings");
             Assert.Contains("=== MainTabbedPage > NavigationPage > ServicesAccountsPage", screen);
@@ -107,6 +107,7 @@ namespace torreTec.Tests
             screen = Phone.Tap(screen, "Exchange rates");
             Assert.Contains("=== modal NavigationPage > WebViewPage", screen);
             Assert.Contains("web: http://127.0.0.1:5055/web/rates.aspx?ServiceID=1032&Username=demo&CustomerID=1001&AccountID=", screen);
+            Assert.Contains("web: http://127.0.0.1:5055/web/branches.aspx", Phone.Tap(Phone.Type("back"), "Branches"));   // a full address as it is
         }
 
         [Fact]

@@ -343,14 +343,14 @@ namespace torreTec.Views.Services
                 }
                 else if (item.screenkey[8].Equals('1'))
                 {
-                    // The list check compares whole strings, so key2 is used as the address only
-                    // when it is exactly "http" or "https". Any other key2 is placed between the
-                    // config value keyed by AcountInfo[2] and the query string.
+                    // A key2 that starts with "http" or "https" is used as the address as it
+                    // is. Any other key2 is placed between the config value keyed by
+                    // AcountInfo[2] and the query string.
                     List<string> list_url = new List<string>();
                     list_url.Add("http");
                     list_url.Add("https");
 
-                    var cs = list_url.Contains(item.key2) ? new WebViewPage(item.key2, AcountInfo[4]) : new WebViewPage(new ConfigClass().GetKey(AcountInfo[2]) + item.key2 + URL, AcountInfo[4]);
+                    var cs = list_url.Exists(item.key2.StartsWith) ? new WebViewPage(item.key2, AcountInfo[4]) : new WebViewPage(new ConfigClass().GetKey(AcountInfo[2]) + item.key2 + URL, AcountInfo[4]);
                     await Navigation.PushAsync(cs);
 
                 }
@@ -359,7 +359,7 @@ namespace torreTec.Views.Services
                     List<string> list_url = new List<string>();
                     list_url.Add("http");
                     list_url.Add("https");
-                    var cs = list_url.Contains(item.key2) ? new WebViewPage(item.key2, AcountInfo[4]) : new WebViewPage(new ConfigClass().GetKey(AcountInfo[2]) + item.key2 + URL, AcountInfo[4]);
+                    var cs = list_url.Exists(item.key2.StartsWith) ? new WebViewPage(item.key2, AcountInfo[4]) : new WebViewPage(new ConfigClass().GetKey(AcountInfo[2]) + item.key2 + URL, AcountInfo[4]);
                     await Navigation.PushAsync(cs);
                 }
                 else if (item.screenkey[10].Equals('1'))
@@ -368,7 +368,7 @@ namespace torreTec.Views.Services
                     List<string> list_url = new List<string>();
                     list_url.Add("http");
                     list_url.Add("https");
-                    var cs = list_url.Contains(item.key2) ? new WebViewPage(item.key2, AcountInfo[4]) : new WebViewPage(new ConfigClass().GetKey(AcountInfo[2]) + item.key2 + URL, AcountInfo[4]);
+                    var cs = list_url.Exists(item.key2.StartsWith) ? new WebViewPage(item.key2, AcountInfo[4]) : new WebViewPage(new ConfigClass().GetKey(AcountInfo[2]) + item.key2 + URL, AcountInfo[4]);
                     await Navigation.PushAsync(cs);
                 }
             }
