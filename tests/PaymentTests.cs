@@ -215,6 +215,12 @@ namespace torreTec.Tests
             Assert.Contains("please select one of this choices", screen);
             Assert.Contains("SecondInputParameters", Phone.Type("yes"));
             Assert.Equal(1500.00m, Balance("100200300"));
+
+            ErpServer.Field bill = Phone.Bank.Data.Services.Single(s => s.Id == "0201").Form2[0];
+            bill.Type = "6";   // a picker left blank before the account's: the account chosen doesn't send the form
+            bill.Values = "5001*5001*5001!";
+            Assert.Contains("please select one of this choices", Phone.Type("back", "7", "10=1", "11"));
+            Assert.DoesNotContain("-- alert", Phone.Type("yes"));   // no request, so no reply
         }
 
         [Fact]

@@ -671,12 +671,11 @@ namespace torreTec.Views.Services
                             string value = item.ParameterValues[picker[parameterIndex].SelectedIndex].value;
                             firstParameter = firstParameter + "\"" + item.ParameterKeyName + "\":\"" + JsonEscape(value) + "\",";
                             UrlTo = UrlTo + item.ParameterKeyName + "=" + value + "&";
-                            NoError = true;
                         }
                         else
                         {
-                            // Only a missing dropdown choice blocks submission. A later dropdown
-                            // that has a choice sets NoError back to true.
+                            // Only a missing dropdown choice blocks submission, whatever the
+                            // dropdowns after it hold.
                             NoError = false;
                             await DisplayAlert(new txtClass(AccountInfo[4]).errTitle, new txtClass(AccountInfo[4]).NoSelectedItem, new txtClass(AccountInfo[4]).okBtn);
                         }
