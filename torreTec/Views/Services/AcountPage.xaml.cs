@@ -19,8 +19,7 @@ namespace torreTec.Views.Services
         string[] key;
 
         /// <summary>
-        /// Sized to match the 20-slot tile arrays built in CreateAcountsItem; indexes past 19
-        /// throw.
+        /// Sized again to the account count with the other tile arrays when the grid is built.
         /// </summary>
         StackLayout[] stack = new StackLayout[20];
         /// <summary>
@@ -90,9 +89,8 @@ namespace torreTec.Views.Services
         {
             image = new Image[20];
             label = new Label[20];
-            // The grid path writes image, label, frame, key and stack by item position, so with
-            // these 20-slot arrays a response with more than 20 accounts throws an
-            // IndexOutOfRangeException inside this async void method.
+            // The grid path writes image, label, frame, key and stack by item position; it sizes
+            // them to the accounts it gets.
             frame = new Frame[20];
             key = new string[20];
             List<Model.AcountItem> mylist = new List<Model.AcountItem>();
@@ -144,7 +142,12 @@ namespace torreTec.Views.Services
                     {
                         remiderRow = (mylist.Count / AccountMenuColumnNmber) + 1;
                     }
-                    TapGestureRecognizer[] tapGestureRecognizer = new TapGestureRecognizer[20];
+                    TapGestureRecognizer[] tapGestureRecognizer = new TapGestureRecognizer[mylist.Count];
+                    image = new Image[mylist.Count];
+                    label = new Label[mylist.Count];
+                    frame = new Frame[mylist.Count];
+                    key = new string[mylist.Count];
+                    stack = new StackLayout[mylist.Count];
                     stacklayout.Spacing = 10;
                     Grid grid = new Grid() {RowSpacing=5,ColumnSpacing=3 };
                     for (int i = 0; i < remiderRow; i++)
@@ -254,8 +257,7 @@ namespace torreTec.Views.Services
 
         /// <summary>
         /// List-mode selection. It pushes pages modally, while the grid tap handler pushes onto the
-        /// navigation stack. Any exception is swallowed, so a failure can leave a loading popup on
-        /// screen.
+        /// navigation stack. Any exception is shown to the user as an error alert.
         /// </summary>
         async void OnItemSelected(object sender, SelectedItemChangedEventArgs e)
         {
@@ -271,8 +273,8 @@ namespace torreTec.Views.Services
                     accountInfo[14] = UrlTo;
                     // accountInfo[7] is a string of '0'/'1' flags, one per position. The first set
                     // flag, in the order 0, 1, 4, 5, then 6 or 7, 8, 9, 10, decides where a
-                    // selection goes. Reading a position past the string's length throws and is
-                    // swallowed by the catch.
+                    // selection goes. Reading a position past the string's length throws, and the
+                    // catch shows the error.
                     if (accountInfo[7][0].Equals('1'))
                     {
 
@@ -294,7 +296,7 @@ namespace torreTec.Views.Services
                         responses = responses.Replace("{\"d\":\"", "");
                         string[] arrayResponse = responses.Split(',');
                         // "00" is the success code. Any other code shows the second comma field as
-                        // the message, and a reply with no comma throws and is swallowed.
+                        // the message, and a reply with no comma throws into the catch's alert.
                         if (arrayResponse[0].Equals("00"))
                         {
                             PreInquiryPage response2 = new PreInquiryPage(arrayResponse[1], accountInfo);
@@ -318,8 +320,8 @@ namespace torreTec.Views.Services
                             firstParameter = accountInfo[8];
                             // The list path does not prepend "{", so accountInfo[8] has to already
                             // hold the opening brace; "{\"A\":\"1\"," becomes "{\"A\":\"1\"}".
-                            // Remove throws on an empty string, and that exception is swallowed
-                            // below.
+                            // Remove throws on an empty string, and the catch below shows that
+                            // exception.
                             firstParameter = firstParameter.Remove(firstParameter.Length - 1);
                             firstParameter += "}";
                             min = firstParameter;
@@ -429,10 +431,10 @@ namespace torreTec.Views.Services
                         List<string> myBool = new List<string>();
                         myBool.Add("http");
                         myBool.Add("https");
-                        // When App.URLkey2 is exactly "http" or "https" it is used on its own;
+                        // When App.URLkey2 starts with "http" or "https" it is used on its own;
                         // otherwise the URL is built from a config value keyed by the base URL in
                         // accountInfo[2], then URLkey2, then the query string.
-                        ExtraMenu.WebViewPage response2 = new ExtraMenu.WebViewPage(myBool.Contains(App.URLkey2) ? App.URLkey2 :new Config.ConfigClass().GetKey(accountInfo[2]) + App.URLkey2 + UrlTo, accountInfo[4]);
+                        ExtraMenu.WebViewPage response2 = new ExtraMenu.WebViewPage(myBool.Exists((App.URLkey2 ?? "").StartsWith) ? App.URLkey2 :new Config.ConfigClass().GetKey(accountInfo[2]) + App.URLkey2 + UrlTo, accountInfo[4]);
                         await Navigation.PushModalAsync(response2);
                     }
                     else if (accountInfo[7][9].Equals('1'))
@@ -441,18 +443,19 @@ namespace torreTec.Views.Services
                         myBool.Add("http");
                         myBool.Add("https");
                         // This page is built but never pushed, so flag 9 opens nothing.
-                        ExtraMenu.WebViewPage response2 = new ExtraMenu.WebViewPage(myBool.Contains(App.URLkey2) ? App.URLkey2 :new Config.ConfigClass().GetKey(accountInfo[2]) + App.URLkey2 + UrlTo, accountInfo[4]);
+                        ExtraMenu.WebViewPage response2 = new ExtraMenu.WebViewPage(myBool.Exists((App.URLkey2 ?? "").StartsWith) ? App.URLkey2 :new Config.ConfigClass().GetKey(accountInfo[2]) + App.URLkey2 + UrlTo, accountInfo[4]);
                     }
                     else if (accountInfo[7][10].Equals('1'))
                     {
                         List<string> myBool = new List<string>();
                         myBool.Add("http");
                         myBool.Add("https");
-                        ExtraMenu.WebViewPage response2 = new ExtraMenu.WebViewPage(myBool.Contains(App.URLkey2) ? App.URLkey2 : new Config.ConfigClass().GetKey(accountInfo[2]) + App.URLkey2 + UrlTo, accountInfo[4]);
+                        ExtraMenu.WebViewPage response2 = new ExtraMenu.WebViewPage(myBool.Exists((App.URLkey2 ?? "").StartsWith) ? App.URLkey2 : new Config.ConfigClass().GetKey(accountInfo[2]) + App.URLkey2 + UrlTo, accountInfo[4]);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    await DisplayAlert(new ViewModel.txtClass(accountInfo[4]).errTitle, ex.Message, new ViewModel.txtClass(accountInfo[4]).okBtn);
                 }
             }
 
@@ -493,10 +496,8 @@ namespace torreTec.Views.Services
             {
                 client.setUrl(accountInfo[2]);
 
-                // Scans all 20 slots of frame, but only the first mylist.Count hold frames; the
-                // rest stay null, and sender.Equals(null) is false, so they never match. Tiles
-                // share one handler, so sender identity is the only link to the account id in key
-                // at the same index.
+                // Scans every slot of frame, one per account. Tiles share one handler, so sender
+                // identity is the only link to the account id in key at the same index.
                 for (int i = 0; i < frame.Length; i++)
                 {
 
@@ -523,18 +524,18 @@ namespace torreTec.Views.Services
                                 await Navigation.PushPopupAsync(loadingPage);
                                 string responses = await client.PostAsync(new ViewModel.CustomJsonClass().GetJsonReguset(accountInfo, "{\"InguiryID\":\"0\"}"), "Inquiry.aspx/Inquiry");
                                 responses = responses.Replace("{\"d\":\"", "");
+                                await Navigation.RemovePopupPageAsync(loadingPage);
                                 var tempStr = responses;
                                 // Response text is assumed to be a two-character code, one
                                 // separator character, then the body, e.g. "00,abc" gives code
                                 // "00" and text "abc". A reply shorter than three characters
-                                // throws in Substring and falls to the catch.
+                                // throws in Substring and falls to the catch, which shows it.
                                 var ResponseCode = responses.Substring(0, 2);
                                 // ResponseTxt keeps any further commas, unlike arrayResponse[1],
                                 // which stops at the first comma; the success path passes the
                                 // whole tail on.
                                 var ResponseTxt = tempStr.Substring(3, tempStr.Length - 3);
                                 string[] arrayResponse = responses.Split(',');
-                                await Navigation.RemovePopupPageAsync(loadingPage);
                                 if (ResponseCode.Equals("00"))
                                 {
                                     PreInquiryPage response2 = new PreInquiryPage(ResponseTxt, accountInfo);
@@ -555,13 +556,12 @@ namespace torreTec.Views.Services
                             {
                                 LoadingPopupPage loadingPage = new LoadingPopupPage();
                                 await Navigation.PushPopupAsync(loadingPage);
-                                // Unlike the list path, this one starts from "{", so with flag 1
-                                // off the inquiry is sent with the single character "{" as its
-                                // parameter.
-                                string firstParameter = "{";
+                                // As in the list path, with flag 1 off the inquiry is sent with no
+                                // parameter of its own.
+                                string firstParameter = "";
                                 if (accountInfo[7][1].Equals('1'))
                                 {
-                                    firstParameter += accountInfo[8];
+                                    firstParameter += "{" + accountInfo[8];
                                     // Drops the last character of the stored first-step parameters
                                     // and closes the object, e.g. "\"A\":\"1\"," becomes
                                     // "{\"A\":\"1\"}". If accountInfo[8] is empty, the list path's
@@ -573,6 +573,7 @@ namespace torreTec.Views.Services
                                 string responses = await client.PostAsync(new ViewModel.CustomJsonClass().GetJsonReguset(accountInfo, firstParameter), "Inquiry.aspx/Inquiry");
                                 responses = responses.Replace("{\"d\":\"", "");
                                 responses = responses.Replace("\"}", "");
+                                await Navigation.RemovePopupPageAsync(loadingPage);
                                 var tempStr = responses;
                                 var ResponseCode = responses.Substring(0, 2);
                                 var ResponseTxt = tempStr.Substring(3, tempStr.Length - 3);
@@ -580,7 +581,6 @@ namespace torreTec.Views.Services
                                 {
                                     load.IsRunning = false;
                                     load.IsVisible = false;
-                                    await Navigation.RemovePopupPageAsync(loadingPage);
                                     if (ResponseCode.Equals("00"))
                                     {
                                         accountInfo[13] = firstParameter;
@@ -618,11 +618,11 @@ namespace torreTec.Views.Services
                                 string responses = await client.PostAsync(new ViewModel.CustomJsonClass().GetJsonReguset(accountInfo, min), "Payment.aspx/Payment");
                                 responses = responses.Replace("{\"d\":\"", "");
                                 responses = responses.Replace("\"}", "");
+                                await Navigation.RemovePopupPageAsync(loadingPage);
                                 var tempStr = responses;
                                 var ResponseCode = responses.Substring(0, 2);
                                 var ResponseTxt = tempStr.Substring(3, tempStr.Length - 3);
                                 string[] arrayResponse = responses.Split(',');
-                                await Navigation.RemovePopupPageAsync(loadingPage);
                                 if (ResponseCode.Equals("00"))
                                 {
                                     string[] Srep = arrayResponse[1].Split('$');
@@ -635,10 +635,7 @@ namespace torreTec.Views.Services
                                         }
                                         else if (accountInfo[5].Equals("000"))
                                         {
-                                            // Language "1" with service "000" passes the whole
-                                            // response, code included, unlike the other language,
-                                            // which passes only the first '$' part.
-                                            ReceiptPage response2 = new ReceiptPage(tempStr, 1, accountInfo);
+                                            ReceiptPage response2 = new ReceiptPage(Srep[0], 1, accountInfo);
                                             await Navigation.PushAsync(response2);
                                         }
                                         else
@@ -652,7 +649,7 @@ namespace torreTec.Views.Services
                                         if (accountInfo[5].Equals("0147") || accountInfo[5].Equals("0148") || accountInfo[5].Equals("0149") || accountInfo[5].Equals("0150") || accountInfo[5].Equals("0160"))
                                         {
 
-                                            ReceiptPage response2 = new ReceiptPage(tempStr, 1, accountInfo);
+                                            ReceiptPage response2 = new ReceiptPage(arrayResponse[1], 1, accountInfo);
                                             await Navigation.PushAsync(response2);
                                         }
                                         else if (accountInfo[5].Equals("000"))
@@ -681,9 +678,10 @@ namespace torreTec.Views.Services
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 load.IsRunning = false;
+                await DisplayAlert(new ViewModel.txtClass(accountInfo[4]).errTitle, ex.Message, new ViewModel.txtClass(accountInfo[4]).okBtn);
             }
         }
     }
