@@ -46,6 +46,8 @@ namespace torreTec.Model
             {
                 image[index] = new Image();
                 label[index] = new Label();
+                image[index].Source = menuItem.IconImageSource;
+                label[index].Text = menuItem.Text;
                 Trecognizer[index] = new TapGestureRecognizer();
                 // The tap handler is empty, so tapping a tile currently does nothing.
                 Trecognizer[index].Tapped += (s, e) =>

@@ -48,7 +48,7 @@ namespace torreTec.AltViews.Flyout
         private void GenerateItemList(List<SubMenuItem> mainMenuItem)
         {
             ObservableCollection<listViewItemsNenu> listViewItems = new ObservableCollection<listViewItemsNenu>();
-            var menu2 = db.FindAll(x => x.perantkey.Equals("04")).Where(a=>a.key=="0520").FirstOrDefault();
+            var menu2 = db?.FindAll(x => x.perantkey.Equals("04")).Where(a=>a.key=="0520").FirstOrDefault();
 
             listViewItems.Add(new listViewItemsNenu() { Cellimage = "LOGOUT", CellTitle = "LOGOUT", Key = "LOGOUT" });
 
