@@ -2,9 +2,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Threading.Tasks;
-using System.Xml.Linq;
+using Plugin.Settings;
 
 namespace Xamarin.Essentials
 {
@@ -94,45 +93,19 @@ namespace Xamarin.Essentials
     }
 
     /// <summary>
-    /// The keystore-backed store of the device: here secure.xml, beside the stored settings (TORRETEC_SETTINGS or
-    /// <LocalApplicationData>/torreTec/settings.xml), apart from them.
+    /// The keystore-backed store of the device: here the Plugin.Settings stand-in's file store, under a file of its
+    /// own (secure.xml, beside the stored settings).
     /// </summary>
     public static class SecureStorage
     {
-        static readonly object gate = new object();
-
-        static string PathOf()
-        {
-            string settings = Environment.GetEnvironmentVariable("TORRETEC_SETTINGS");
-            if (string.IsNullOrEmpty(settings))
-                settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "torreTec", "settings.xml");
-            return Path.Combine(Path.GetDirectoryName(settings), "secure.xml");
-        }
-
-        static XDocument Load(string path)
-        {
-            return File.Exists(path) ? XDocument.Load(path) : new XDocument(new XElement("secure"));
-        }
-
         public static Task<string> GetAsync(string key)
         {
-            lock (gate)
-                return Task.FromResult(Load(PathOf()).Root.Elements("value").FirstOrDefault(e => (string)e.Attribute("key") == key)?.Value);
+            return Task.FromResult(CrossSettings.Current.GetValueOrDefault(key, (string)null, "secure"));
         }
 
         public static Task SetAsync(string key, string value)
         {
-            lock (gate)
-            {
-                string path = PathOf();
-                XDocument doc = Load(path);
-                XElement element = doc.Root.Elements("value").FirstOrDefault(e => (string)e.Attribute("key") == key);
-                if (element == null)
-                    doc.Root.Add(element = new XElement("value", new XAttribute("key", key)));
-                element.Value = value;
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                doc.Save(path);
-            }
+            CrossSettings.Current.AddOrUpdateValue(key, value, "secure");
             return Task.CompletedTask;
         }
     }
